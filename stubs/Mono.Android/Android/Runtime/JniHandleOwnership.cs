@@ -1,0 +1,11 @@
+// Stand-in for Android (Mono.Android): who owns a JNI handle handed to a peer's constructor.
+namespace Android.Runtime
+{
+    public enum JniHandleOwnership
+    {
+        DoNotTransfer = 0,
+        TransferLocalRef = 1,
+        TransferGlobalRef = 2,
+        DoNotRegister = 16,
+    }
+}

@@ -15,11 +15,19 @@ namespace BrateVel.Droid {
 			
 			public const int FUNCTION = 2131492923;
 			
+			public const int Image = 2131493129;
+			
+			public const int ImageMap = 2131493130;
+			
 			public const int META = 2131492924;
+			
+			public const int PlayButton = 2131493131;
 			
 			public const int SHIFT = 2131492925;
 			
 			public const int SYM = 2131492926;
+			
+			public const int Text = 2131493132;
 			
 			public const int action0 = 2131493102;
 			
@@ -241,6 +249,10 @@ namespace BrateVel.Droid {
 			
 			public const int line3 = 2131492888;
 			
+			public const int linear = 2131493133;
+			
+			public const int linearLayout = 2131493134;
+			
 			public const int listMode = 2131492901;
 			
 			public const int list_item = 2131492971;
@@ -369,7 +381,17 @@ namespace BrateVel.Droid {
 			
 			public const int radio = 2131492991;
 			
+			public const int recordingDuration = 2131493135;
+			
+			public const int recordingPosition = 2131493136;
+			
+			public const int recordingProgress = 2131493137;
+			
+			public const int recordingTitle = 2131493138;
+			
 			public const int recyclerView = 2131493030;
+			
+			public const int recyclerViewBeacons = 2131493139;
 			
 			public const int relativeLayout = 2131493015;
 			
@@ -459,6 +481,8 @@ namespace BrateVel.Droid {
 			
 			public const int surfaceView = 2131493062;
 			
+			public const int tabFrame = 2131493140;
+			
 			public const int tabMode = 2131492903;
 			
 			public const int text = 2131492889;
@@ -513,6 +537,8 @@ namespace BrateVel.Droid {
 			
 			public const int triangle = 2131492962;
 			
+			public const int tutorialToolbar = 2131493141;
+			
 			public const int underline = 2131492963;
 			
 			public const int uniform = 2131492916;
@@ -530,6 +556,8 @@ namespace BrateVel.Droid {
 			public const int visible = 2131493123;
 			
 			public const int volume_item_container = 2131493086;
+			
+			public const int webView = 2131493142;
 			
 			public const int webview = 2131493121;
 			
@@ -678,6 +706,8 @@ namespace BrateVel.Droid {
 			
 			public const int beacon = 2130968609;
 			
+			public const int beacon_activity = 2130968671;
+			
 			public const int content = 2130968610;
 			
 			public const int design_bottom_navigation_item = 2130968611;
@@ -710,6 +740,8 @@ namespace BrateVel.Droid {
 			
 			public const int discover = 2130968625;
 			
+			public const int DiscoveryItem = 2130968672;
+			
 			public const int item = 2130968626;
 			
 			public const int loading = 2130968627;
@@ -719,6 +751,8 @@ namespace BrateVel.Droid {
 			public const int loadingprogress = 2130968629;
 			
 			public const int main = 2130968630;
+			
+			public const int Main = 2130968673;
 			
 			public const int map = 2130968631;
 			
@@ -776,6 +810,10 @@ namespace BrateVel.Droid {
 			
 			public const int preferred = 2130968658;
 			
+			public const int PreferredActivity = 2130968674;
+			
+			public const int RecordingLayout = 2130968675;
+			
 			public const int secret = 2130968659;
 			
 			public const int select_dialog_item_material = 2130968660;
@@ -786,6 +824,8 @@ namespace BrateVel.Droid {
 			
 			public const int settings = 2130968663;
 			
+			public const int Settings = 2130968676;
+			
 			public const int support_simple_spinner_dropdown_item = 2130968664;
 			
 			public const int toolbar = 2130968665;
@@ -794,7 +834,11 @@ namespace BrateVel.Droid {
 			
 			public const int tutorial = 2130968667;
 			
+			public const int TutorialLayout = 2130968677;
+			
 			public const int webview = 2130968668;
+			
+			public const int WebView = 2130968678;
 			
 			public const int zxingscanneractivitylayout = 2130968669;
 			

@@ -10,6 +10,43 @@ namespace BrateVel.Droid {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
 	public partial class Resource {
 		
+		public class Color {
+			
+			// aapt resource value: 0x7f0a0060
+			public const int ColorPrimaryDark = 2131361888;
+			
+			// aapt resource value: 0x7f0a0061
+			public const int EnglishLanguageButton = 2131361889;
+			
+			// aapt resource value: 0x7f0a0062
+			public const int PrimaryColor = 2131361890;
+			
+			// aapt resource value: 0x7f0a0063
+			public const int vb_grey_1 = 2131361891;
+			
+			// aapt resource value: 0x7f0a0064
+			public const int vb_grey_2 = 2131361892;
+			
+			// aapt resource value: 0x7f0a0065
+			public const int vb_grey_3 = 2131361893;
+			
+			// aapt resource value: 0x7f0a0066
+			public const int vb_orange = 2131361894;
+			
+			// aapt resource value: 0x7f0a0067
+			public const int vb_red = 2131361895;
+			
+			// aapt resource value: 0x7f0a0068
+			public const int vb_white = 2131361896;
+			
+			static Color() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Color() {
+			}
+		}
+		
 		public class Drawable {
 			
 			// aapt resource value: 0x7f020000
@@ -524,6 +561,9 @@ namespace BrateVel.Droid {
 			
 			// aapt resource value: 0x7f0200a4
 			public const int direction_uturn = 2130837668;
+			
+			// aapt resource value: 0x7f0201bf
+			public const int document_page = 2130837951;
 			
 			// aapt resource value: 0x7f0200a5
 			public const int googleg_disabled_color_18 = 2130837669;
@@ -1188,6 +1228,9 @@ namespace BrateVel.Droid {
 			// aapt resource value: 0x7f020181
 			public const int Icon = 2130837889;
 			
+			// aapt resource value: 0x7f0201c0
+			public const int list_indicator_circle_red = 2130837952;
+			
 			// aapt resource value: 0x7f020182
 			public const int location = 2130837890;
 			
@@ -1229,6 +1272,12 @@ namespace BrateVel.Droid {
 			
 			// aapt resource value: 0x7f02018f
 			public const int mapbox_rounded_corner = 2130837903;
+			
+			// aapt resource value: 0x7f0201c1
+			public const int MP_Pause_Big = 2130837953;
+			
+			// aapt resource value: 0x7f0201c2
+			public const int MP_Play_Big = 2130837954;
 			
 			// aapt resource value: 0x7f020190
 			public const int mr_button_connected_dark = 2130837904;
@@ -1296,6 +1345,9 @@ namespace BrateVel.Droid {
 			// aapt resource value: 0x7f0201a5
 			public const int navigation_empty_icon = 2130837925;
 			
+			// aapt resource value: 0x7f0201c3
+			public const int no_image = 2130837955;
+			
 			// aapt resource value: 0x7f0201a6
 			public const int notification_action_background = 2130837926;
 			
@@ -1346,6 +1398,15 @@ namespace BrateVel.Droid {
 			
 			// aapt resource value: 0x7f0201b4
 			public const int roundedbgdark = 2130837940;
+			
+			// aapt resource value: 0x7f0201c4
+			public const int tab_list_normal = 2130837956;
+			
+			// aapt resource value: 0x7f0201c5
+			public const int tab_overview_normal = 2130837957;
+			
+			// aapt resource value: 0x7f0201c6
+			public const int tab_settings_normal = 2130837958;
 			
 			// aapt resource value: 0x7f0201b5
 			public const int tooltip_frame_dark = 2130837941;

@@ -10,7 +10,6 @@ using Android.Widget;
 using Android.Support.V7.Widget;
 using Android.OS;
 using FFImageLoading.Work;
-using BrateVel.Droid.Helper;
 using Plugin.Permissions;
 using Plugin.Geolocator.Abstractions;
 using Android.Locations;

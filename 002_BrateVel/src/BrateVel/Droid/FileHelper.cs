@@ -23,8 +23,6 @@ using System.Net;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
-using static ValsaNor.Extensions;
-using static ValsaNor.Helper;
 
 namespace BrateVel.Droid
 {

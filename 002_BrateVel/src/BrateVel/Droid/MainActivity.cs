@@ -541,7 +541,7 @@ namespace BrateVel.Droid
                         {
                             // Id1 is compared as text against the lower-cased configured id, so
                             // the configured value must match apart from case.
-                            if (beacon.Id1.ToString() == BrateVel.Droid.GlobalSettings.IBeaconID.ToLower())
+                            if (beacon.Id1.ToString() == BrateVel.GlobalSettings.IBeaconID.ToLower())
                             {
                                 // The lookup and update are posted to the UI thread and may run
                                 // after the pruning and the event below. A listener can therefore

@@ -7,8 +7,6 @@ using Android.Text;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using static ValsaNor.Extensions;
-using static ValsaNor.Helper;
 
 
 namespace BrateVel.Droid

@@ -2,17 +2,8 @@ using ValsaNor;
 using Realms;
 using System;
 using Realms.Sync;
-using Realms.Sync.Exceptions;
-using Realms.Sync.Errors;
-using FFImageLoading;
-using Plugin.Geolocator.Abstractions;
 using Newtonsoft.Json;
-using Plugin.Connectivity;
-using FFImageLoading.Transformations;
-using ZXing.Mobile;
 using System.Linq.Expressions;
-using Android.Content;
-using Android.Graphics;
 
 namespace ValsaNor
 {

@@ -1,4 +1,3 @@
-using Plugin.Geofencing.Abstractions;
 using Realms;
 using Newtonsoft.Json;
 

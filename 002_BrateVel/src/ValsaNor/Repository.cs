@@ -2,9 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Realms;
 using Realms.Sync;
-using Realms.Sync.Exceptions;
 using System.Linq;
-using Realms.Sync.Errors;
 
 namespace ValsaNor
 {

@@ -1,0 +1,28 @@
+// Stand-in for Realm (Realms.RealmConfigurationBase, Realms.RealmConfiguration): names the file of
+// a realm; a relative path lies in the app data folder (the Personal folder).
+using System;
+using System.IO;
+
+namespace Realms
+{
+    public abstract class RealmConfigurationBase
+    {
+        protected RealmConfigurationBase(string path)
+        {
+            DatabasePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), path);
+        }
+
+        public string DatabasePath { get; }
+
+        public Type[] ObjectClasses { get; set; }
+    }
+
+    public class RealmConfiguration : RealmConfigurationBase
+    {
+        public RealmConfiguration(string optionalPath) : base(optionalPath)
+        {
+        }
+
+        public ulong SchemaVersion { get; set; }
+    }
+}

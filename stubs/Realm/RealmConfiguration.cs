@@ -1,5 +1,6 @@
 // Stand-in for Realm (Realms.RealmConfigurationBase, Realms.RealmConfiguration): names the file of
-// a realm; a relative path lies in the app data folder (the Personal folder).
+// a realm; a relative path lies in the app data folder, the Personal folder (on Linux
+// $HOME/Documents, made on the first save).
 using System;
 using System.IO;
 
@@ -9,7 +10,7 @@ namespace Realms
     {
         protected RealmConfigurationBase(string path)
         {
-            DatabasePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), path);
+            DatabasePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.DoNotVerify), path);
         }
 
         public string DatabasePath { get; }

@@ -14,7 +14,7 @@ namespace BrateVel
     /// <summary>
     /// ApiController for all API requests.
     /// </summary>
-    public class ApiController
+    public partial class ApiController
     {
         /// <summary>
         /// The RestClient for the BELNONOR API.
@@ -48,7 +48,7 @@ namespace BrateVel
         /// </summary>
         public ApiController()
         {
-            this.mpClient = new RestClient("https://api.mapbox.com/");
+            this.mpClient = new RestClient(GlobalSettings.MapboxApiUrl);
             this.client = new RestClient(GlobalSettings.BelnonorProtocol + GlobalSettings.BelnonorUrl);
             // The staging flag picks both the base URL and the token together, so requests never
             // mix a staging host with a production token.
@@ -283,7 +283,7 @@ namespace BrateVel
             {
                 // A separate client is built per call with its own base path; mpClient is not used
                 // here, and the url parameter does not affect the request.
-                var restClient = new RestClient("https://api.mapbox.com/styles/v1/");
+                var restClient = new RestClient(GlobalSettings.MapboxApiUrl + "styles/v1/");
 
                 var request = new RestRequest("bratevel-ab/cj3bqol2l00002sntvsh025so?access_token=" + GlobalSettings.MapboxKey);
                 var response = await restClient.Execute<MapboxStyle>(request);

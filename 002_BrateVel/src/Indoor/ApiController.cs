@@ -22,7 +22,7 @@ namespace Indoor
         {
             DatasetUrl = datasetUrl;
             MapboxToken = mapboxToken;
-            client = new RestClient("https://api.mapbox.com/");
+            client = new RestClient(BrateVel.GlobalSettings.MapboxApiUrl);
         }
 
         /// <summary>

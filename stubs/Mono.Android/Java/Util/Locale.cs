@@ -9,5 +9,12 @@ namespace Java.Util
         public Locale(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
         {
         }
+
+        public Locale(string language)
+        {
+            Language = language.ToLowerInvariant();
+        }
+
+        public string Language { get; }
     }
 }

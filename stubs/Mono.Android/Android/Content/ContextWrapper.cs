@@ -1,0 +1,44 @@
+// Stand-in for Android (Mono.Android): android.content.ContextWrapper and the file modes of GetDir.
+using System;
+using System.IO;
+using Android.Runtime;
+
+namespace Android.Content
+{
+    public class ContextWrapper : Context
+    {
+        public ContextWrapper(Context @base)
+        {
+            BaseContext = @base;
+        }
+
+        protected ContextWrapper()
+        {
+        }
+
+        protected ContextWrapper(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+        {
+        }
+
+        public Context BaseContext { get; private set; }
+
+        protected internal virtual void AttachBaseContext(Context @base)
+        {
+            BaseContext = @base;
+        }
+
+        /// <summary>The folder app_NAME in the app's data folder, made if missing.</summary>
+        public Java.IO.File GetDir(string name, FileCreationMode mode)
+        {
+            var path = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "app_" + name);
+            Directory.CreateDirectory(path);
+            return new Java.IO.File(path);
+        }
+    }
+
+    public enum FileCreationMode
+    {
+        Private = 0,
+        WorldReadable = 1,
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for Android (Mono.Android): android.graphics.drawable.Drawable and PorterDuff.Mode.
+// Nothing draws, so a color filter changes nothing.
+namespace Android.Graphics.Drawables
+{
+    public class Drawable : Java.Lang.Object
+    {
+        public void SetColorFilter(Color color, PorterDuff.Mode mode)
+        {
+        }
+    }
+}
+
+namespace Android.Graphics
+{
+    public class PorterDuff : Java.Lang.Object
+    {
+        public sealed class Mode : Java.Lang.Object
+        {
+            Mode()
+            {
+            }
+
+            public static Mode SrcIn { get; } = new Mode();
+        }
+    }
+}

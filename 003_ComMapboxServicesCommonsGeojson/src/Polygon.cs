@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Com.Mapbox.Services.Commons.Models;
 using Java.Lang;
-using Gson = Google.Gson;
 
 namespace Com.Mapbox.Services.Commons.Geojson
 {

@@ -1,0 +1,22 @@
+// Stand-in for Plugin.Connectivity: the network state of the device, connected unless the start
+// or a test says otherwise.
+namespace Plugin.Connectivity.Abstractions
+{
+    public interface IConnectivity
+    {
+        bool IsConnected { get; }
+    }
+}
+
+namespace Plugin.Connectivity
+{
+    public static class CrossConnectivity
+    {
+        public static Abstractions.IConnectivity Current { get; } = new ConnectivityImplementation();
+    }
+
+    public class ConnectivityImplementation : Abstractions.IConnectivity
+    {
+        public bool IsConnected { get; set; } = true;
+    }
+}

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Threading.Tasks;
 
 namespace BrateVel.Droid
@@ -16,8 +17,12 @@ namespace BrateVel.Droid
             Settings.Api = new ApiController();
             bool result = await Settings.Api.GetAllProjectDataByName(GlobalSettings.MobileAppName);
 
-            var datasets = await new Indoor.ApiController(GlobalSettings.IndoorDatasetId, GlobalSettings.MapboxKey).GetDatasets();
-            // TODO graph
+            // GetDatasets stores the indoor features with their coordinates; the graph is built
+            // from that stored copy.
+            await new Indoor.ApiController(GlobalSettings.IndoorDatasetId, GlobalSettings.MapboxKey).GetDatasets();
+            var dataset = ValsaNor.Manager.GetRealm(GlobalSettings.Lang).All<Indoor.Datasets>().Where(d => d.Id == GlobalSettings.IndoorDatasetId).FirstOrDefault();
+            if (dataset != null)
+                Indoor.Services.NavigationService.SetDijkstra(dataset);
 
             await FileHelper.CreateIcons();
             return result;

@@ -134,7 +134,7 @@ namespace Servers
             {
                 (status, body) = (404, "{\"message\":\"Not Found\"}");
             }
-            catch (Exception ex) when (ex is FormatException || ex is IndexOutOfRangeException)
+            catch (Exception)
             {
                 (status, body) = (400, "{\"message\":\"Bad Request\"}");
             }

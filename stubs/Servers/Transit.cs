@@ -17,14 +17,14 @@ namespace Servers
             var start = DateTime.ParseExact(query["date"] + " " + query["time"], new[] { "yyyy-MM-dd HH:mm", "yyyy-MM-dd HH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None);
             object origin, destination;
             string type;
-            double meters = 0;
+            int meters = 0;
             TimeSpan duration;
             if (query["originId"] == null)
             {
                 double lat1 = LocalServer.Number(query["originCoordLat"]), lon1 = LocalServer.Number(query["originCoordLong"]);
                 double lat2 = LocalServer.Number(query["destCoordLat"]), lon2 = LocalServer.Number(query["destCoordLong"]);
-                meters = Math.Round(LocalServer.Distance(lat1, lon1, lat2, lon2));
-                duration = TimeSpan.FromMinutes(Math.Max(1, Math.Round(meters / 75)));
+                meters = (int)Math.Round(LocalServer.Distance(lat1, lon1, lat2, lon2));
+                duration = TimeSpan.FromMinutes(Math.Max(1, Math.Round(meters / 75.0)));
                 (type, origin, destination) = ("WALK", Place("ADR", null, lat1, lon1, start), Place("ADR", null, lat2, lon2, start + duration));
             }
             else
@@ -33,8 +33,9 @@ namespace Servers
                 (type, origin, destination) = ("JNY", Place("ST", query["originId"], 0, 0, start), Place("ST", query["destId"], 0, 0, start + duration));
             }
 
-            var leg = new { Origin = origin, Destination = destination, idx = 0, name = type == "WALK" ? "" : "Bus", type, dist = meters };
-            var trip = new { LegList = new { Leg = new[] { leg } }, idx = 0, tripId = "C-0", ctxRecon = type + "-" + start.ToString("yyyyMMddHHmm"), duration = "PT" + (int)duration.TotalMinutes + "M" };
+            var iso = "PT" + (int)duration.TotalMinutes + "M";
+            var leg = new { Origin = origin, Destination = destination, idx = 0, name = type == "WALK" ? "" : "Bus", type, duration = iso, dist = meters };
+            var trip = new { LegList = new { Leg = new[] { leg } }, idx = 0, tripId = "C-0", ctxRecon = type + "-" + start.ToString("yyyyMMddHHmm"), duration = iso };
             return JsonSerializer.Serialize(new { Trip = new[] { trip }, serverVersion = "1.0", dialectVersion = "1.0" });
         }
 

@@ -76,7 +76,7 @@ namespace Indoor
                             feature.Properties.MtType == "indoor-target")
                         {
 
-                            foreach (var coordinatesList in feature.Geometry.Coordinates)
+                            foreach (var coordinatesList in feature.Geometry.Coordinates.Take(1))
                             {
                                 // Two entries can be one point (two numbers) or a line of two
                                 // positions; the double cast throws for positions, and the catch

@@ -26,10 +26,6 @@ namespace Android.App
 
         public View View { get; internal set; }
 
-        public string Tag { get; internal set; }
-
-        public bool IsHidden { get; internal set; }
-
         public virtual void OnCreate(Bundle savedInstanceState)
         {
         }
@@ -58,7 +54,6 @@ namespace Android.App
         internal void Add(int containerViewId, Fragment fragment, string tag)
         {
             fragment.Activity = activity;
-            fragment.Tag = tag;
             added.Add(fragment);
             fragment.OnCreate(null);
             var container = activity.FindViewById<ViewGroup>(containerViewId);
@@ -95,9 +90,9 @@ namespace Android.App
 
         public FragmentTransaction Add(int containerViewId, Fragment fragment, string tag) => Do(() => manager.Add(containerViewId, fragment, tag));
 
-        public FragmentTransaction Hide(Fragment fragment) => Do(() => SetHidden(fragment, true));
+        public FragmentTransaction Hide(Fragment fragment) => Do(() => SetVisibility(fragment, ViewStates.Gone));
 
-        public FragmentTransaction Show(Fragment fragment) => Do(() => SetHidden(fragment, false));
+        public FragmentTransaction Show(Fragment fragment) => Do(() => SetVisibility(fragment, ViewStates.Visible));
 
         public FragmentTransaction Detach(Fragment fragment) => Do(() => manager.Detach(fragment));
 
@@ -116,11 +111,10 @@ namespace Android.App
             return this;
         }
 
-        static void SetHidden(Fragment fragment, bool hidden)
+        static void SetVisibility(Fragment fragment, ViewStates visibility)
         {
-            fragment.IsHidden = hidden;
             if (fragment.View != null)
-                fragment.View.Visibility = hidden ? ViewStates.Gone : ViewStates.Visible;
+                fragment.View.Visibility = visibility;
         }
     }
 }

@@ -30,7 +30,5 @@ namespace Android.Graphics
                 return new Color(unchecked((int)(colorString.Length == 7 ? value | 0xFF000000 : value)));
             throw new ArgumentException("Unknown color");
         }
-
-        public override string ToString() => "#" + argb.ToString("X8");
     }
 }

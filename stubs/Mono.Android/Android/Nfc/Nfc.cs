@@ -87,7 +87,7 @@ namespace Android.Nfc
         /// <summary>A URI record: well-known type "U", the payload is the prefix code and the rest of the URI.</summary>
         public static NdefRecord CreateUri(string uriString)
         {
-            var code = Array.FindLastIndex(prefixes, p => uriString.StartsWith(p));
+            var code = Math.Max(0, Array.FindIndex(prefixes, 1, p => uriString.StartsWith(p)));
             var payload = new[] { (byte)code }.Concat(Encoding.UTF8.GetBytes(uriString.Substring(prefixes[code].Length))).ToArray();
             return new NdefRecord(TnfWellKnown, new[] { (byte)'U' }, new byte[0], payload);
         }

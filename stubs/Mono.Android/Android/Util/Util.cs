@@ -15,7 +15,7 @@ namespace Android.Util
         /// <summary>The device's screen: 1080 x 1920 pixels at density 3 (xxhdpi).</summary>
         internal static DisplayMetrics Screen() => new DisplayMetrics { WidthPixels = 1080, HeightPixels = 1920, Density = 3 };
 
-        public void SetTo(DisplayMetrics o)
+        internal void SetTo(DisplayMetrics o)
         {
             WidthPixels = o.WidthPixels;
             HeightPixels = o.HeightPixels;

@@ -1,0 +1,85 @@
+// Stand-in for Android (Mono.Android): android.widget ProgressBar, SeekBar and Space.
+using System;
+using Android.Content;
+using Android.Graphics.Drawables;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Widget
+{
+    public class ProgressBar : View
+    {
+        int progress;
+
+        public ProgressBar(Context context) : base(context)
+        {
+        }
+
+        public ProgressBar(Context context, IAttributeSet attrs, int defStyleAttr) : base(context)
+        {
+        }
+
+        public bool Indeterminate { get; set; }
+
+        public Drawable ProgressDrawable { get; } = new Drawable();
+
+        public Drawable IndeterminateDrawable { get; } = new Drawable();
+
+        public int Max { get; set; } = 100;
+
+        /// <summary>Kept within 0..Max.</summary>
+        public int Progress
+        {
+            get => progress;
+            set
+            {
+                value = Math.Clamp(value, 0, Max);
+                if (value == progress)
+                    return;
+                progress = value;
+                OnProgressChanged();
+            }
+        }
+
+        public int SecondaryProgress { get; set; }
+
+        internal virtual void OnProgressChanged()
+        {
+        }
+    }
+
+    public class SeekBar : ProgressBar
+    {
+        public SeekBar(Context context) : base(context)
+        {
+        }
+
+        /// <summary>Raised when Progress changes; set by the code, so FromUser is false.</summary>
+        public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
+
+        internal override void OnProgressChanged() => ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(this, Progress, false));
+
+        public class ProgressChangedEventArgs : EventArgs
+        {
+            public ProgressChangedEventArgs(SeekBar seekBar, int progress, bool fromUser)
+            {
+                SeekBar = seekBar;
+                Progress = progress;
+                FromUser = fromUser;
+            }
+
+            public SeekBar SeekBar { get; }
+
+            public int Progress { get; }
+
+            public bool FromUser { get; }
+        }
+    }
+
+    public class Space : View
+    {
+        public Space(Context context) : base(context)
+        {
+        }
+    }
+}

@@ -30,7 +30,7 @@ namespace Android.Content
         /// <summary>The folder app_NAME in the app's data folder, made if missing.</summary>
         public Java.IO.File GetDir(string name, FileCreationMode mode)
         {
-            var path = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "app_" + name);
+            var path = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal, System.Environment.SpecialFolderOption.DoNotVerify), "app_" + name);
             Directory.CreateDirectory(path);
             return new Java.IO.File(path);
         }

@@ -22,7 +22,7 @@ namespace Android.OS
     {
         public static string DirectoryDownloads => "Download";
 
-        public static Java.IO.File DataDirectory => new Java.IO.File(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal));
+        public static Java.IO.File DataDirectory => new Java.IO.File(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal, System.Environment.SpecialFolderOption.DoNotVerify));
     }
 
     /// <summary>The free space of the disk that holds the path, counted in blocks of 4096 bytes.</summary>

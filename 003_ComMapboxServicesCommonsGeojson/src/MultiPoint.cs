@@ -18,7 +18,7 @@ namespace Com.Mapbox.Services.Commons.Geojson
                 var __ret = JavaList<Position>.ToLocalJniHandle(this.Coordinates);
                 // TransferLocalRef gives the wrapper ownership of the local reference, so it is
                 // not leaked or released twice.
-                return global::Java.Lang.Object.GetObject<Android.Runtime.JavaList<Com.Mapbox.Services.Commons.Models.Position>>(__ret, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Android.Runtime.JavaList<Com.Mapbox.Services.Commons.Models.Position>>(__ret, JniHandleOwnership.TransferLocalRef);
             }
             set
             {

@@ -27,7 +27,7 @@ namespace Com.Mapbox.Services.Android.Navigation.V5.Exception {
 		protected NavigationException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mapbox.services.android.navigation.v5.exception']/class[@name='NavigationException']/constructor[@name='NavigationException' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Android.Runtime.Register (".ctor", "(Ljava/lang/String;)V", "")]
+		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;)V", "")]
 		public unsafe NavigationException (string message)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{

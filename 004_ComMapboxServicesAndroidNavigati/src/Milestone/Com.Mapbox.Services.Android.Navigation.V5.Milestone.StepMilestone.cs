@@ -149,7 +149,7 @@ namespace Com.Mapbox.Services.Android.Navigation.V5.Milestone
 
 			static IntPtr id_ctor;
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mapbox.services.android.navigation.v5.milestone']/class[@name='StepMilestone' and not(count(../../../api-feature-level) > 0)]/class[@name='Builder']/constructor[@name='StepMilestone.Builder' and count(parameter)=0]"
-			[Android.Runtime.Register (".ctor", "()V", "")]
+			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public unsafe Builder ()
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{

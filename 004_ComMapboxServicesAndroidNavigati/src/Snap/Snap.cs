@@ -8,7 +8,7 @@ namespace Com.Mapbox.Services.Android.Navigation.V5.Snap
 	/// Binding for an abstract Java class; SnapInvoker below stands in when Java hands back an
 	/// instance whose concrete type has no managed binding.
 	/// </summary>
-	[Android.Runtime.Register ("com/mapbox/services/android/navigation/v5/snap/Snap", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/mapbox/services/android/navigation/v5/snap/Snap", DoNotGenerateAcw=true)]
 	public abstract class Snap : Java.Lang.Object
 	{
 		internal static new IntPtr java_class_handle;

@@ -14,7 +14,10 @@ namespace Plugin.Geolocator
     public class GeolocatorImplementation : IGeolocator
     {
         public event EventHandler<PositionEventArgs> PositionChanged;
-        public event EventHandler<PositionErrorEventArgs> PositionError;
+        /// <summary>
+        /// The device stand-in always has a fix, so it reports no errors.
+        /// </summary>
+        public event EventHandler<PositionErrorEventArgs> PositionError { add { } remove { } }
 
         public bool IsListening { get; private set; }
 

@@ -24,7 +24,7 @@ namespace Plugin.Settings
     {
         readonly object gate = new object();
 
-        static string FilePath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Settings.json");
+        static string FilePath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.DoNotVerify), "Settings.json");
 
         Dictionary<string, JToken> Load()
         {

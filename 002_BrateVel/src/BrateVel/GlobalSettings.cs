@@ -57,5 +57,15 @@ namespace BrateVel
         public static TimeSpan ImageTimeSpan { get => MTSettings.ImageTimeSpan; set => MTSettings.ImageTimeSpan = value; }
 
         public static int IconFactor { get => MTSettings.IconFactor; set => MTSettings.IconFactor = value; }
+
+        /// <summary>
+        /// The app's name at the content service; the offline load fetches its projects.
+        /// </summary>
+        public static string MobileAppName = "bratevel";
+
+        /// <summary>
+        /// The Mapbox dataset that holds the indoor paths and targets.
+        /// </summary>
+        public static string IndoorDatasetId = "cj3bqw8kq00012sntindoor01";
     }
 }

@@ -1,6 +1,5 @@
 using Android.Content;
 using Android.Support.V4.View;
-using Android.Util;
 using Android.Views;
 
 namespace BrateVel.Droid
@@ -16,7 +15,7 @@ namespace BrateVel.Droid
         int mCurrentPage;
         bool mSnap;
 
-        public CirclePageIndicator(Context context, IAttributeSet attrs) : base(context, attrs)
+        public CirclePageIndicator(Context context) : base(context)
         {
         }
 

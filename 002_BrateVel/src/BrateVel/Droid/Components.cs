@@ -25,11 +25,8 @@ using FFImageLoading.Views;
 using Android.Webkit;
 using ZXing.Mobile;
 using ZXing;
-using ZXing.QrCode;
-using ZXing.Net.Mobile.Android;
 using RestSharp.Extensions.MonoHttp;
 using Grantland.Widget;
-using FFImageLoading.Transformations;
 
 namespace BrateVel.Droid
 {

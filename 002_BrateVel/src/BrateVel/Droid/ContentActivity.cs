@@ -52,7 +52,7 @@ namespace BrateVel.Droid
                     case "image_with_text":
                         Components.GetImageWithText(attr.Title, attr.Text, attr.ContentNodeUuid, Settings.BrateVelUrl + attr.Image?.Url, layout);
                         break;
-                    case "link_to_content":
+                    case "link":
                         Components.GetLinkToContent(attr.LinkText, attr.ContentNodeUuid, layout);
                         break;
                     case "documents":
@@ -68,11 +68,11 @@ namespace BrateVel.Droid
                         Components.GetVenue(attr, layout, this);
                         break;
                     case "media":
-                        Components.GetMedia(attr.Title, attr.Video, layout, this);
+                        Components.GetMedia(attr.Text, attr.Video, layout, this);
                         break;
                     case "audio":
                         foreach (var audio in attr.Audios)
-                            Components.GetAudio(Settings.BrateVelUrl + audio.Url, layout, this, audio.Title, attr.Autoplay);
+                            Components.GetAudio(audio.Url, layout, this, audio.Title, attr.Autoplay);
                         break;
                 }
             }

@@ -9,7 +9,6 @@ using Org.Altbeacon.Beacon;
 using Org.Altbeacon.Beacon.Powersave;
 using Org.Altbeacon.Beacon.Startup;
 using Plugin.CurrentActivity;
-using Realms.Sync.Exceptions;
 using BrateVel;
 
 namespace BrateVel.Droid

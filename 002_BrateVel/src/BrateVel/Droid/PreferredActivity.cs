@@ -12,7 +12,6 @@ using Android.Views;
 using Android.Graphics;
 using Android.Support.V4.Content;
 using Plugin.CurrentActivity;
-using Javax.Xml.Transform;
 
 
 namespace BrateVel.Droid

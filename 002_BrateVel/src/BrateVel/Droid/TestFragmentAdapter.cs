@@ -2,6 +2,7 @@ using Android.OS;
 using Android.Support.V4.App;
 using Android.Views;
 using Android.Widget;
+using Plugin.CurrentActivity;
 
 namespace BrateVel.Droid
 {
@@ -33,7 +34,7 @@ namespace BrateVel.Droid
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            TextView textView = new TextView(Activity);
+            TextView textView = new TextView(CrossCurrentActivity.Current.Activity);
             textView.Text = Text;
             textView.TextSize = GlobalSettings.FontSizeBig;
             textView.Gravity = GravityFlags.Center;

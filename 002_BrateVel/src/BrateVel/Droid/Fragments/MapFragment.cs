@@ -56,7 +56,7 @@ namespace BrateVel.Droid.Fragments
         {
             view = inflater.Inflate(Resource.Layout.map, null);
 
-            NavigationView = view.FindViewById(Resource.Id.navigationView);
+            NavigationView = view.FindViewById<Android.Views.View>(Resource.Id.navigationView);
             MRecyclerView = view.FindViewById<RecyclerView>(Resource.Id.recyclerView);
             MRecyclerView.SetLayoutManager(new LinearLayoutManager(CrossCurrentActivity.Current.Activity));
 
@@ -72,11 +72,14 @@ namespace BrateVel.Droid.Fragments
             ZoomToPoi();
         }
 
-        public override void OnHiddenChanged(bool hidden)
+        /// <summary>
+        /// MainActivity shows the map tab on resume when a POI is to be shown, so the fragment then
+        /// resumes shown.
+        /// </summary>
+        public override void OnResume()
         {
-            base.OnHiddenChanged(hidden);
-            if (!hidden)
-                ZoomToPoi();
+            base.OnResume();
+            ZoomToPoi();
         }
 
         /// <summary>
@@ -103,7 +106,7 @@ namespace BrateVel.Droid.Fragments
         void ZoomToPoi()
         {
             var poi = Settings.ZoomToPoi;
-            if (poi == null || map == null || IsHidden)
+            if (poi == null || map == null)
                 return;
 
             Settings.ZoomToPoi = null;

@@ -233,6 +233,7 @@ namespace BrateVel.Droid
 
             var builder = new MapboxDirections.Builder();
             builder.SetAccessToken(GlobalSettings.MapboxKey);
+            builder.SetBaseUrl(GlobalSettings.MapboxApiUrl);
             builder.SetDestination(destination);
             builder.SetOrigin(origin);
             builder.SetSteps(Java.Lang.Boolean.True);

@@ -21,7 +21,15 @@ namespace BrateVel.Droid
 
         public void OnResponse(ICall call, Response response)
         {
-            var routes = ((DirectionsResponse)response.Body()).Routes.ToList();
+            // An unsuccessful answer has no body; it ends like a failed call.
+            var body = response.Body() as DirectionsResponse;
+            if (body == null)
+            {
+                OnFailure(call, null);
+                return;
+            }
+
+            var routes = body.Routes.ToList();
             // The walking route runs through its steps' maneuver locations, given as (lon, lat).
             var points = routes.SelectMany(r => r.Legs).SelectMany(l => l.Steps).Select(s => new LatLng(s.Maneuver.Location[1], s.Maneuver.Location[0])).ToList();
             ContentHelper.DrawRoutes(routes, points, map);

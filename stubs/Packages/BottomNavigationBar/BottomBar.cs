@@ -1,7 +1,6 @@
 // Stand-in for BottomNavigationBar: attaches a row of tab views to the activity. Tapping a tab (or
 // SelectTabAtPosition) selects it and tells the listener; the selected tab is kept in the saved
 // instance state.
-using System.Runtime.CompilerServices;
 using Android.App;
 using Android.OS;
 using Android.Views;
@@ -34,7 +33,7 @@ namespace BottomNavigationBar
 
     public class BottomBar : LinearLayout
     {
-        static readonly ConditionalWeakTable<Bundle, StrongBox<int>> savedTabs = new ConditionalWeakTable<Bundle, StrongBox<int>>();
+        const string TabKey = "BottomBar.CurrentTabPosition";
         IOnTabClickListener listener;
 
         BottomBar(Activity activity) : base(activity)
@@ -50,8 +49,8 @@ namespace BottomNavigationBar
         public static BottomBar Attach(Activity activity, Bundle savedInstanceState)
         {
             var bar = new BottomBar(activity);
-            if (savedInstanceState != null && savedTabs.TryGetValue(savedInstanceState, out var saved))
-                bar.CurrentTabPosition = saved.Value;
+            if (savedInstanceState != null)
+                bar.CurrentTabPosition = savedInstanceState.GetInt(TabKey, 0);
             ((ViewGroup)activity.Window.DecorView).AddView(bar, new LayoutParams(LayoutParams.MatchParent, LayoutParams.WrapContent));
             return bar;
         }
@@ -97,7 +96,7 @@ namespace BottomNavigationBar
 
         public void OnSaveInstanceState(Bundle outState)
         {
-            savedTabs.AddOrUpdate(outState, new StrongBox<int>(CurrentTabPosition));
+            outState.PutInt(TabKey, CurrentTabPosition);
         }
     }
 }

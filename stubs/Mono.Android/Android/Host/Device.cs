@@ -107,15 +107,20 @@ namespace Android.Host
             Pump();
         }
 
+        /// <summary>Taps the view as a touch does: the nearest of it and its ancestors that is a button or has a click handler gets it.</summary>
         public static void Tap(View view)
         {
-            view.PerformClick();
+            for (var v = view; v != null && !v.PerformClick() && !(v is Button); v = v.Parent)
+            {
+            }
             Pump();
         }
 
         public static void LongTap(View view)
         {
-            view.PerformLongClick();
+            for (var v = view; v != null && !v.PerformLongClick() && !(v is Button); v = v.Parent)
+            {
+            }
             Pump();
         }
 

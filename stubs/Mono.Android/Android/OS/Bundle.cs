@@ -20,6 +20,10 @@ namespace Android.OS
 
         public IParcelable GetParcelable(string key) => Get(key) as IParcelable;
 
+        public void PutInt(string key, int value) => Put(key, value);
+
+        public int GetInt(string key, int defaultValue) => Get(key) is int value ? value : defaultValue;
+
         internal void Put(string key, object value) => values[key] = value;
 
         internal object Get(string key) => values.TryGetValue(key, out var value) ? value : null;

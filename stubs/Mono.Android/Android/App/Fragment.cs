@@ -1,6 +1,7 @@
 // Stand-in for Android (Mono.Android): android.app.Fragment, FragmentManager and
 // FragmentTransaction. A transaction runs when it is committed: Add creates the fragment's view
-// and puts it in the container, Hide/Show set its visibility, Detach takes the view out.
+// and puts it in the container, Hide/Show set its visibility (telling OnHiddenChanged when it
+// changes), Detach takes the view out.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -33,6 +34,10 @@ namespace Android.App
         public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
 
         public virtual void OnResume()
+        {
+        }
+
+        public virtual void OnHiddenChanged(bool hidden)
         {
         }
 
@@ -113,8 +118,10 @@ namespace Android.App
 
         static void SetVisibility(Fragment fragment, ViewStates visibility)
         {
-            if (fragment.View != null)
-                fragment.View.Visibility = visibility;
+            if (fragment.View == null || fragment.View.Visibility == visibility)
+                return;
+            fragment.View.Visibility = visibility;
+            fragment.OnHiddenChanged(visibility != ViewStates.Visible);
         }
     }
 }

@@ -73,6 +73,16 @@ namespace BrateVel.Droid.Fragments
         }
 
         /// <summary>
+        /// Shown again, the map draws the POIs as they are stored now, e.g. after an update.
+        /// </summary>
+        public override void OnHiddenChanged(bool hidden)
+        {
+            base.OnHiddenChanged(hidden);
+            if (!hidden && map != null)
+                ContentHelper.ClearMap(map);
+        }
+
+        /// <summary>
         /// MainActivity shows the map tab on resume when a POI is to be shown, so the fragment then
         /// resumes shown.
         /// </summary>

@@ -306,9 +306,9 @@ namespace BrateVel.Droid
 
                 map.AddPolyline(polylineOptions);
 
-                // Swaps the map list for the navigation panel so the new step list is shown.
+                // Shows the navigation panel with the new step list.
                 Settings.MapFragment.NavigationView.Visibility = Android.Views.ViewStates.Visible;
-                Settings.MapFragment.MRecyclerView.Visibility = Android.Views.ViewStates.Gone;
+                Settings.MapFragment.MRecyclerView.Visibility = Android.Views.ViewStates.Visible;
 
                 // specify an adapter
                 Settings.MapFragment.MAdapter = new NavigationAdapter(CrossCurrentActivity.Current.Activity, items);

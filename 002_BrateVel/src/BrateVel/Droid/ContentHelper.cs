@@ -187,8 +187,7 @@ namespace BrateVel.Droid
                 {
                     try
                     {
-                        // Longitude and latitude are passed in this order to match CalcWalkRoute's
-                        // (lon, lat) parameters.
+                        // A node holds x (longitude) in Latitude and y (latitude) in Longitude.
                         CalcWalkRoute(current, end.Longitude, end.Latitude, map);
                     }
                     catch (System.Exception ex)
@@ -223,10 +222,10 @@ namespace BrateVel.Droid
         }
 
         /// <summary>
-        /// Requests German walking directions with steps from the user to (lon, lat); the answer
+        /// Requests German walking directions with steps from the user to (lat, lon); the answer
         /// arrives asynchronously in DirectionCallback.
         /// </summary>
-        public static void CalcWalkRoute(Plugin.Geolocator.Abstractions.Position userPosition, double lon, double lat, MapboxMap map)
+        public static void CalcWalkRoute(Plugin.Geolocator.Abstractions.Position userPosition, double lat, double lon, MapboxMap map)
         {
             var origin = Com.Mapbox.Services.Commons.Models.Position.FromCoordinates(userPosition.Longitude, userPosition.Latitude);
             var destination = Com.Mapbox.Services.Commons.Models.Position.FromCoordinates(lon, lat);

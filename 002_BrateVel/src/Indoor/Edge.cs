@@ -50,8 +50,8 @@ namespace Indoor
             this.Origin = origin.Clone();
             this.Destination = destination.Clone();
             // Distance is computed from the original nodes' coordinates, while Origin and
-            // Destination hold clones.
-            this.Distance = IDN.CalcGPSDistance(origin.Latitude, origin.Longitude, destination.Latitude, destination.Longitude);
+            // Destination hold clones. A node holds the latitude (y) in Longitude.
+            this.Distance = IDN.CalcGPSDistance(origin.Longitude, origin.Latitude, destination.Longitude, destination.Latitude);
             this.OriginName = origin.Name;
             this.DestinationName = destination.Name;
         }

@@ -17,5 +17,14 @@ namespace Android.Support.V4.App
         }
 
         public abstract Fragment GetItem(int position);
+
+        public override Java.Lang.Object InstantiateItem(ViewGroup container, int position)
+        {
+            var fragment = GetItem(position);
+            var view = fragment.OnCreateView(LayoutInflater.From(container.Context), container, null);
+            if (view != null)
+                container.AddView(view);
+            return fragment;
+        }
     }
 }

@@ -163,6 +163,10 @@ namespace BrateVel.Droid
             SetupTabs();
 
             StartListening();
+
+            // The tutorial opens over the app on the first start of the process.
+            if (Settings.OpenOnStart)
+                StartActivity(new Intent(this, typeof(TutorialActivity)));
         }
 		
         // Returns the first well-known-type record whose payload text contains "bratevel", or

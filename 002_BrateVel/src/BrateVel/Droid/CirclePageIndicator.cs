@@ -19,6 +19,11 @@ namespace BrateVel.Droid
         {
         }
 
+        /// <summary>
+        /// The page whose circle is filled.
+        /// </summary>
+        public int CurrentPage => mCurrentPage;
+
         public void SetSnap(bool snap)
         {
             mSnap = snap;

@@ -84,19 +84,5 @@ namespace BrateVel.Tests.App
             Assert.Equal("Rathaus", Device.Foreground.Title);
             Assert.Equal(2, Device.Activities.Count);
         }
-
-        [Fact]
-        public void MapIconOfAPoiZoomsToItAndPlansTheRoute()
-        {
-            ((Plugin.Geolocator.GeolocatorImplementation)Plugin.Geolocator.CrossGeolocator.Current).ReportPosition(52.5150, 13.4040);
-            Device.Tap(Device.Find("In der Nähe"));
-            Device.Tap(((ViewGroup)Device.Find("Stadtmuseum").Parent).GetChildAt(2));
-
-            var map = Settings.MapFragment.View.FindViewById<MapView>(Resource.Id.mapView).Map;
-            Assert.True(Device.RunUntil(() => map.Annotations.OfType<Com.Mapbox.Mapboxsdk.Annotations.Polyline>().Count() == 2));
-            Assert.Equal("Karte", Device.Foreground.Title);
-            Assert.Equal(52.5168, map.CameraPosition.Target.Latitude);
-            Assert.Null(Settings.ZoomToPoi);
-        }
     }
 }

@@ -1,0 +1,51 @@
+using System;
+using System.IO;
+using Android.Views;
+using AndroidHost;
+using BrateVel.Droid;
+using Xunit;
+
+namespace BrateVel.Tests.Host
+{
+    /// <summary>
+    /// The program through the start, as the console runs it: MainActivity with its three tabs.
+    /// </summary>
+    [Collection("App")]
+    public class StartTests : IDisposable
+    {
+        readonly AppHost host = new AppHost();
+        readonly string home = Directory.CreateTempSubdirectory().FullName;
+
+        public void Dispose()
+        {
+            host.Stop();
+        }
+
+        [Fact]
+        public void StartsToTheMapTabInTheStoredLanguage()
+        {
+            var screen = host.Start(home);
+            Assert.Contains("== MainActivity: Karte ==", screen);
+            Assert.Contains("tabs: *Karte | In der Nähe | Einstellungen", screen);
+
+            Settings.Language = "en";
+            screen = host.Start(home);
+            Assert.Contains("== MainActivity: Map ==", screen);
+            Assert.Contains("tabs: *Map | Nearby | Settings", screen);
+        }
+
+        [Fact]
+        public void EachTabShowsItsFragmentAloneAndSetsTitleAndScan()
+        {
+            host.Start(home);
+            foreach (var (tab, shown, mapScan, nearbyScan) in new[] { ("In der Nähe", 1, false, true), ("Einstellungen", 2, false, false), ("Karte", 0, true, false) })
+            {
+                Assert.Contains("== MainActivity: " + tab + " ==", host.Run("tap " + tab));
+                var views = new[] { Settings.MapFragment.View, Settings.DiscoverFragment.View, Settings.SettingsFragment.View };
+                for (var i = 0; i < views.Length; i++)
+                    Assert.Equal(i == shown ? ViewStates.Visible : ViewStates.Gone, views[i].Visibility);
+                Assert.Equal((mapScan, nearbyScan), (Settings.MapFragment.Scan, Settings.DiscoverFragment.Scan));
+            }
+        }
+    }
+}

@@ -57,6 +57,7 @@ namespace Android.Views
 
         public void SetBackgroundColor(Color color)
         {
+            Background = new ColorDrawable(color);
         }
 
         public void SetMinimumHeight(int minHeight)

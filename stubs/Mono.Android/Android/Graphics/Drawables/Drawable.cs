@@ -1,4 +1,4 @@
-// Stand-in for Android (Mono.Android): android.graphics.drawable.Drawable and PorterDuff.Mode.
+// Stand-in for Android (Mono.Android): android.graphics.drawable.Drawable, ColorDrawable and PorterDuff.Mode.
 // Nothing draws, so a color filter changes nothing.
 namespace Android.Graphics.Drawables
 {
@@ -7,6 +7,16 @@ namespace Android.Graphics.Drawables
         public void SetColorFilter(Color color, PorterDuff.Mode mode)
         {
         }
+    }
+
+    public class ColorDrawable : Drawable
+    {
+        public ColorDrawable(Color color)
+        {
+            Color = color;
+        }
+
+        public Color Color { get; }
     }
 }
 

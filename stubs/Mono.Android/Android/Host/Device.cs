@@ -152,9 +152,13 @@ namespace Android.Host
                         yield return view;
         }
 
-        /// <summary>The first shown view of the foreground activity with this text or id name.</summary>
-        public static View Find(string textOrId) => Walk(Foreground?.Window.DecorView)
-            .FirstOrDefault(v => (v as TextView)?.Text == textOrId || (v.Id != 0 && Resources.Shared.EntryName(v.Id) == textOrId));
+        /// <summary>The first shown view of the foreground activity with this text or id name; a switch without text goes by its label, the text just before it.</summary>
+        public static View Find(string textOrId)
+        {
+            var views = Walk(Foreground?.Window.DecorView).ToList();
+            var i = views.FindIndex(v => (v as TextView)?.Text == textOrId || (v.Id != 0 && Resources.Shared.EntryName(v.Id) == textOrId));
+            return i < 0 ? null : i + 1 < views.Count && views[i + 1] is CompoundButton next && string.IsNullOrEmpty(next.Text) ? next : views[i];
+        }
 
         public static void Post(Action action)
         {

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using Android.App;
 using Android.OS;
@@ -50,10 +51,10 @@ namespace BrateVel.Droid.Fragments
                 if (!Scan)
                     return;
 
-                // A beacon row carries the beacon's content node; Id 9999999 marks it for the adapter.
+                // A beacon row carries the beacon's place and content node; Id 9999999 marks it for the adapter.
                 var pois = e.Beacons.Where(x => x.ContentNode != null && x.Accuracy <= Settings.BeaconRadius).OrderBy(x => x.Accuracy).Select(x =>
                 {
-                    var poi = new Pois { Id = 9999999 };
+                    var poi = new Pois { Id = 9999999, Latitude = x.Latitude.ToString(CultureInfo.InvariantCulture), Longitude = x.Longitude.ToString(CultureInfo.InvariantCulture) };
                     poi.ContentNodes.Add(new ContentNodes { ContentNode = x.ContentNode });
                     return poi;
                 }).ToList();

@@ -50,7 +50,7 @@ namespace BrateVel.Droid
             beaconManager = BeaconManager.GetInstanceForApplication(this);
             var beaconParser = new BeaconParser();
             // Three identifiers of 16, 2 and 2 bytes plus a power byte; the second and third are
-            // what DidEnterRegion compares to Major and Minor.
+            // Major and Minor.
             beaconParser.SetBeaconLayout("m:2-3=0215,i:4-19,i:20-21,i:22-23,p:24-24");
             beaconManager.BeaconParsers.Add(beaconParser); 
             beaconManager.BackgroundMode = true;
@@ -87,11 +87,9 @@ namespace BrateVel.Droid
                 {
                     Log.Debug(TAG, "Sending notification.");
                 
-                    var realm = Repository.GetRealm(Settings.Language);
-                    // Matches stored beacons by Major/Minor against the region's second and third
-                    // identifiers; FirstOrDefault yields null when nothing matches, which the
-                    // check below handles.
-                    var beacon = realm.All<ValsaNor.Beacon>().Where(d => d.Major == Convert.ToInt32(region.Id2.ToInt()) && d.Minor == Convert.ToInt32(region.Id3.ToInt())).FirstOrDefault();
+                    // The background region names no beacon, so the nearest beacon the ranging
+                    // tracks is taken; null when none is tracked, which the check below handles.
+                    var beacon = Settings.MainActivity?.IBeacons.OrderBy(d => d.Accuracy).FirstOrDefault();
                     if(beacon != null && beacon.ContentNode != null && !string.IsNullOrEmpty(beacon.ContentNode.Title))
                         SendNotification(beacon.ContentNode.Title);
                 }

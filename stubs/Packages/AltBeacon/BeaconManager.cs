@@ -14,7 +14,8 @@ namespace Org.Altbeacon.Beacon
     public class BeaconManager
     {
         const string IBeaconTypeCode = "0215";
-        static readonly BeaconManager instance = new BeaconManager();
+        static BeaconManager instance;
+        static object application;
         readonly List<IBeaconConsumer> consumers = new List<IBeaconConsumer>();
         readonly List<IRangeNotifier> rangeNotifiers = new List<IRangeNotifier>();
         readonly List<Region> rangedRegions = new List<Region>();
@@ -25,8 +26,16 @@ namespace Org.Altbeacon.Beacon
         /// </summary>
         public static long RegionExitPeriod { get; set; } = 10000;
 
+        /// <summary>
+        /// One manager per run of the app, as one per process on the phone.
+        /// </summary>
         public static BeaconManager GetInstanceForApplication(Context context)
         {
+            if (application != Android.Host.Device.Application)
+            {
+                instance = new BeaconManager();
+                application = Android.Host.Device.Application;
+            }
             return instance;
         }
 

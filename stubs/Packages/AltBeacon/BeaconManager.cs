@@ -1,8 +1,8 @@
 // Stand-in for AltBeacon (Org.Altbeacon.Beacon): the library's ranging and monitoring logic over a
 // Bluetooth scanner stand-in. Each sighting reported by ReportSighting (the start's `beacon`
 // command) is one scan cycle: it is recognised only by a parser for iBeacon frames (matcher 0215);
-// then every range notifier gets the beacons of each ranged region, and every monitored region
-// whose state changes tells its notifier.
+// then every monitored region unseen for RegionExitPeriod is left and one that matches is entered
+// (each telling its notifier), and every range notifier gets the beacons of each ranged region.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -103,21 +103,20 @@ namespace Org.Altbeacon.Beacon
                 monitored = monitoredRegions.ToArray();
             foreach (var m in monitored)
             {
-                if (m.Region.MatchesBeacon(beacon))
-                {
-                    m.LastSeen = now;
-                    if (m.Inside)
-                        continue;
-                    m.Inside = true;
-                    m.Notifier.DidDetermineStateForRegion(1, m.Region);
-                    m.Notifier.DidEnterRegion(m.Region);
-                }
-                else if (m.Inside && (now - m.LastSeen).TotalMilliseconds >= RegionExitPeriod)
+                if (m.Inside && (now - m.LastSeen).TotalMilliseconds >= RegionExitPeriod)
                 {
                     m.Inside = false;
                     m.Notifier.DidDetermineStateForRegion(0, m.Region);
                     m.Notifier.DidExitRegion(m.Region);
                 }
+                if (!m.Region.MatchesBeacon(beacon))
+                    continue;
+                m.LastSeen = now;
+                if (m.Inside)
+                    continue;
+                m.Inside = true;
+                m.Notifier.DidDetermineStateForRegion(1, m.Region);
+                m.Notifier.DidEnterRegion(m.Region);
             }
             Region[] regions;
             IRangeNotifier[] notifiers;

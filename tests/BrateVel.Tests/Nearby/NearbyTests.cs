@@ -166,6 +166,8 @@ namespace BrateVel.Tests.Nearby
             host.Run("back");
             Assert.Contains("web: https://www.bratevel.net/0000000000000000\n", host.Run("nfc http://www.bratevel.net/0000000000000000"));
             host.Run("back");
+            Assert.StartsWith("== ContentActivity: Rathaus ==", host.Run("nfc http://www.bratevel.de/7b1e0c94a2d65f30"));
+            host.Run("back");
 
             Assert.StartsWith("== (the app is closed) ==", host.Run("back"));
             Assert.StartsWith("== ContentActivity: Galerie ==", host.Run("nfc http://www.bratevel.net/c93f5e0a81b7d246"));

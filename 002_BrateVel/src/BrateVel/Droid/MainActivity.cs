@@ -48,6 +48,9 @@ namespace BrateVel.Droid
     [IntentFilter(new[] { Android.Nfc.NfcAdapter.ActionNdefDiscovered },
               Categories = new[] { Android.Content.Intent.CategoryDefault },
               DataScheme ="http", DataHost = "www.bratevel.net")]
+    [IntentFilter(new[] { Android.Nfc.NfcAdapter.ActionNdefDiscovered },
+              Categories = new[] { Android.Content.Intent.CategoryDefault },
+              DataScheme ="http", DataHost = "www.bratevel.de")]
 
     public class MainActivity : BaseActivity, IBeaconConsumer, IOnTabClickListener
     {

@@ -1,3 +1,5 @@
+using System.Runtime.CompilerServices;
+using BrateVel.Droid;
 using Xunit;
 
 namespace BrateVel.Tests
@@ -9,5 +11,11 @@ namespace BrateVel.Tests
     [CollectionDefinition("App", DisableParallelization = true)]
     public class AppCollection
     {
+        /// <summary>
+        /// The tests start the app as a later start of the process does, without the tutorial;
+        /// the tutorial test asks for a first start itself.
+        /// </summary>
+        [ModuleInitializer]
+        internal static void LaterStart() => Settings.OpenOnStart = false;
     }
 }

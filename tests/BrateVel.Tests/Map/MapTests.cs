@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using Android.Content;
 using Android.Host;
 using AndroidHost;
@@ -12,16 +11,6 @@ using Xunit;
 
 namespace BrateVel.Tests.Map
 {
-    static class LaterStart
-    {
-        /// <summary>
-        /// The tests start the app as a later start of the process does, without the tutorial;
-        /// the tutorial test asks for a first start itself.
-        /// </summary>
-        [ModuleInitializer]
-        internal static void Init() => Settings.OpenOnStart = false;
-    }
-
     /// <summary>
     /// The map tab and the jump from a Nearby row to its POI, through the start, after the offline
     /// update from the local server.
@@ -55,6 +44,10 @@ namespace BrateVel.Tests.Map
             host.Run("location 52.5169 13.4006");
             screen = host.Run("location 52.515 13.404");
             Assert.Equal(new[] { "  marker: (52.515, 13.404)" }, Lines(screen, "  marker: ("));
+
+            Settings.Icons = null;
+            host.Start(home);
+            Assert.Equal(3, Lines(host.Run("screen"), "  marker").Length);
         }
 
         [Fact]

@@ -118,7 +118,7 @@ namespace BrateVel.Droid
                         markerOptions.SetPosition(new LatLng(ContentHelper.StringToDouble(p.Latitude), ContentHelper.StringToDouble(p.Longitude)));
 
                         // Categories without a registered icon get the default marker.
-                        if (Settings.Icons.ContainsKey(p.CategoryId))
+                        if (Settings.Icons != null && Settings.Icons.ContainsKey(p.CategoryId))
                         {
                             markerOptions.SetIcon(Settings.Icons[p.CategoryId]);
                         }

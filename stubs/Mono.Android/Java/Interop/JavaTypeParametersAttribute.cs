@@ -9,14 +9,10 @@ namespace Java.Interop
     {
         public JavaTypeParametersAttribute(string[] typeParameters)
         {
-            TypeParameters = typeParameters;
         }
 
         public JavaTypeParametersAttribute(Type[] typeParameters)
         {
-            TypeParameters = Array.ConvertAll(typeParameters, t => t.FullName);
         }
-
-        public string[] TypeParameters { get; }
     }
 }

@@ -32,12 +32,6 @@ namespace Java.Lang
 
         public void Dispose()
         {
-            Dispose(true);
-            GC.SuppressFinalize(this);
-        }
-
-        protected virtual void Dispose(bool disposing)
-        {
             JNIEnv.Release(handle);
             handle = IntPtr.Zero;
         }

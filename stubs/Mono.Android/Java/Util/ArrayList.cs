@@ -14,8 +14,6 @@ namespace Java.Util
             items = c.Cast<object>().ToList();
         }
 
-        public int Size() => items.Count;
-
         public IEnumerator GetEnumerator() => items.GetEnumerator();
     }
 }

@@ -1,11 +1,11 @@
 // Stand-in for the Android support libraries: Android.Support.V7.App (AppCompatActivity, its
 // ActionBar, NotificationCompat.Builder). The action bar's title is the activity's title.
+using Android.App;
 using Android.Content;
-using Android.Support.V4.App;
 
 namespace Android.Support.V7.App
 {
-    public class AppCompatActivity : FragmentActivity
+    public class AppCompatActivity : Activity
     {
         public AppCompatActivity()
         {
@@ -15,6 +15,8 @@ namespace Android.Support.V7.App
         /// <summary>Always there, as with a theme that has an action bar; a toolbar set in its place changes nothing here.</summary>
         public ActionBar SupportActionBar { get; }
 
+        public V4.App.FragmentManager SupportFragmentManager { get; } = new V4.App.FragmentManager();
+
         public void SetSupportActionBar(Widget.Toolbar toolbar)
         {
         }
@@ -22,9 +24,9 @@ namespace Android.Support.V7.App
 
     public class ActionBar : Java.Lang.Object
     {
-        readonly Android.App.Activity activity;
+        readonly Activity activity;
 
-        internal ActionBar(Android.App.Activity activity)
+        internal ActionBar(Activity activity)
         {
             this.activity = activity;
         }
@@ -35,21 +37,39 @@ namespace Android.Support.V7.App
             set => activity.Title = value;
         }
 
-        public bool DisplayHomeAsUp { get; private set; }
-
-        public void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) => DisplayHomeAsUp = showHomeAsUp;
+        public void SetDisplayHomeAsUpEnabled(bool showHomeAsUp)
+        {
+        }
 
         public void SetHomeButtonEnabled(bool enabled)
         {
         }
     }
 
-    public class NotificationCompat : V4.App.NotificationCompat
+    public class NotificationCompat : Java.Lang.Object
     {
-        public new class Builder : V4.App.NotificationCompat.Builder
+        public class Builder : Java.Lang.Object
         {
-            public Builder(Context context) : base(context)
+            readonly Notification notification = new Notification();
+
+            public Builder(Context context)
             {
+            }
+
+            public Builder SetContentTitle(string title) => Put(Notification.ExtraTitle, title);
+
+            public Builder SetContentText(string text) => Put(Notification.ExtraText, text);
+
+            public Builder SetSmallIcon(int icon) => this;
+
+            public Builder SetContentIntent(PendingIntent intent) => this;
+
+            public Notification Build() => notification;
+
+            Builder Put(string key, string value)
+            {
+                notification.Extras.Put(key, value);
+                return this;
             }
         }
     }

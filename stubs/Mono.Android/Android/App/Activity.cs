@@ -62,7 +62,6 @@ namespace Android.App
 
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
 
-        /// <summary>Back calls OnBackPressed.</summary>
         public virtual bool OnKeyDown(Keycode keyCode, KeyEvent e)
         {
             if (keyCode != Keycode.Back)

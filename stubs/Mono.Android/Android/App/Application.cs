@@ -12,10 +12,6 @@ namespace Android.App
     {
         readonly List<IActivityLifecycleCallbacks> callbacks = new List<IActivityLifecycleCallbacks>();
 
-        public Application()
-        {
-        }
-
         protected Application(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }

@@ -53,9 +53,5 @@ namespace Android.Content
 
         /// <summary>Starts an activity of the app, or hands an intent for another app to the device.</summary>
         public virtual void StartActivity(Intent intent) => Device.StartActivity(intent);
-
-        public void UnbindService(IServiceConnection conn)
-        {
-        }
     }
 }

@@ -9,7 +9,6 @@ namespace Android.Content
     {
         public ContextWrapper(Context @base)
         {
-            BaseContext = @base;
         }
 
         protected ContextWrapper()
@@ -20,11 +19,8 @@ namespace Android.Content
         {
         }
 
-        public Context BaseContext { get; private set; }
-
         protected internal virtual void AttachBaseContext(Context @base)
         {
-            BaseContext = @base;
         }
 
         /// <summary>The folder app_NAME in the app's data folder, made if missing.</summary>

@@ -6,7 +6,6 @@ namespace Android.Content
 {
     public class Intent : Java.Lang.Object, IParcelable
     {
-        public const string ActionMain = "android.intent.action.MAIN";
         public const string ActionView = "android.intent.action.VIEW";
         public const string ActionSend = "android.intent.action.SEND";
         public const string ActionDial = "android.intent.action.DIAL";
@@ -33,7 +32,7 @@ namespace Android.Content
             Data = uri;
         }
 
-        public string Action { get; set; }
+        public string Action { get; }
 
         public Android.Net.Uri Data { get; private set; }
 

@@ -30,10 +30,9 @@ namespace Android.Host
         static readonly object gate = new object();
         static readonly Queue<Action> queue = new Queue<Action>();
         static readonly List<Activity> stack = new List<Activity>();
-        static Assembly app;
         static int uiThread;
 
-        public static Assembly AppAssembly => app ?? Application?.GetType().Assembly;
+        internal static Assembly AppAssembly { get; private set; }
 
         public static Application Application { get; private set; }
 
@@ -56,21 +55,19 @@ namespace Android.Host
 
         /// <summary>
         /// Starts the app of the given assembly: creates its [Application] class and runs OnCreate,
-        /// then (unless told not to) starts its MainLauncher activity.
+        /// then starts its MainLauncher activity.
         /// </summary>
-        public static Application Start(Assembly appAssembly, bool launchMain = true)
+        public static Application Start(Assembly appAssembly)
         {
             Stop();
-            app = appAssembly;
+            AppAssembly = appAssembly;
             uiThread = System.Environment.CurrentManagedThreadId;
             SynchronizationContext.SetSynchronizationContext(new UiContext());
             Resources.Shared.Reset();
-            var type = appAssembly.GetTypes().FirstOrDefault(t => t.IsSubclassOf(typeof(Application)) && t.IsDefined(typeof(ApplicationAttribute)));
-            Application = type == null ? new Application() : (Application)Activator.CreateInstance(type, IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+            var type = appAssembly.GetTypes().First(t => t.IsSubclassOf(typeof(Application)) && t.IsDefined(typeof(ApplicationAttribute)));
+            Application = (Application)Activator.CreateInstance(type, IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
             Application.OnCreate();
-            var main = appAssembly.GetTypes().FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
-            if (launchMain && main != null)
-                StartActivity(new Intent(Application, main) { Action = Intent.ActionMain });
+            StartActivity(new Intent(Application, appAssembly.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)));
             Pump();
             return Application;
         }
@@ -96,14 +93,7 @@ namespace Android.Host
         /// <summary>Presses Back on the foreground activity.</summary>
         public static void Back()
         {
-            Foreground?.OnKeyDown(Keycode.Back, new KeyEvent(Keycode.Back));
-            Pump();
-        }
-
-        /// <summary>Taps the Up (home) button of the action bar.</summary>
-        public static void Up()
-        {
-            Foreground?.OnOptionsItemSelected(new MenuItem(Android.Resource.Id.Home));
+            Foreground?.OnKeyDown(Keycode.Back, new KeyEvent());
             Pump();
         }
 
@@ -316,8 +306,6 @@ namespace Android.Host
         sealed class UiContext : SynchronizationContext
         {
             public override void Post(SendOrPostCallback d, object state) => Device.Post(() => d(state));
-
-            public override SynchronizationContext CreateCopy() => this;
         }
     }
 }

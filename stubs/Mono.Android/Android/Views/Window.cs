@@ -66,16 +66,6 @@ namespace Android.Views
         int ItemId { get; }
     }
 
-    sealed class MenuItem : Java.Lang.Object, IMenuItem
-    {
-        public MenuItem(int itemId)
-        {
-            ItemId = itemId;
-        }
-
-        public int ItemId { get; }
-    }
-
     public enum Keycode
     {
         Back = 4,
@@ -83,11 +73,8 @@ namespace Android.Views
 
     public class KeyEvent : Java.Lang.Object
     {
-        internal KeyEvent(Keycode keyCode)
+        internal KeyEvent()
         {
-            KeyCode = keyCode;
         }
-
-        public Keycode KeyCode { get; }
     }
 }

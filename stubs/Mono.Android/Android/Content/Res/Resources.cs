@@ -30,8 +30,6 @@ namespace Android.Content.Res
 
         public DisplayMetrics DisplayMetrics => DisplayMetrics.Screen();
 
-        public string GetResourceEntryName(int resid) => Name(resid).Name;
-
         public string GetString(int id) => Value(Name(id));
 
         internal int GetColor(int id) => Graphics.Color.ParseColor(Value(Name(id)));

@@ -13,10 +13,6 @@ namespace Android.App
 {
     public class Fragment : Java.Lang.Object
     {
-        public Fragment()
-        {
-        }
-
         public bool RetainInstance { get; set; }
 
         public Bundle Arguments { get; set; }

@@ -8,10 +8,6 @@ namespace Android.OS
     {
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
-        public Bundle()
-        {
-        }
-
         public ICollection<string> KeySet() => values.Keys;
 
         public string GetString(string key) => Get(key) as string;

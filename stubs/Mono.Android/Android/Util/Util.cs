@@ -25,9 +25,7 @@ namespace Android.Util
 
     public enum ComplexUnitType
     {
-        Px = 0,
         Dip = 1,
-        Sp = 2,
     }
 
     /// <summary>The log goes to the debug output, as logcat is apart from the screen.</summary>

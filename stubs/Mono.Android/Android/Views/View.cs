@@ -33,7 +33,6 @@ namespace Android.Views
 
         public event EventHandler<LongClickEventArgs> LongClick;
 
-        /// <summary>Raises Click; true when a handler was attached.</summary>
         public virtual bool PerformClick()
         {
             Click?.Invoke(this, EventArgs.Empty);
@@ -42,9 +41,8 @@ namespace Android.Views
 
         public bool PerformLongClick()
         {
-            var e = new LongClickEventArgs(true);
-            LongClick?.Invoke(this, e);
-            return LongClick != null && e.Handled;
+            LongClick?.Invoke(this, new LongClickEventArgs());
+            return LongClick != null;
         }
 
         public T FindViewById<T>(int id) where T : View => (T)Find(id);
@@ -66,12 +64,6 @@ namespace Android.Views
 
         public class LongClickEventArgs : EventArgs
         {
-            public LongClickEventArgs(bool handled)
-            {
-                Handled = handled;
-            }
-
-            public bool Handled { get; set; }
         }
     }
 
@@ -133,13 +125,7 @@ namespace Android.Views
 
             public LayoutParams(int width, int height)
             {
-                Width = width;
-                Height = height;
             }
-
-            public int Width { get; set; }
-
-            public int Height { get; set; }
         }
 
         public class MarginLayoutParams : LayoutParams

@@ -17,7 +17,6 @@ namespace Android.Webkit
 
         public WebSettings Settings { get; } = new WebSettings();
 
-
         /// <summary>The address shown, null before the first load.</summary>
         public string Url => current < 0 ? null : history[current];
 

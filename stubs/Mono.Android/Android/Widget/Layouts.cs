@@ -1,5 +1,5 @@
 // Stand-in for Android (Mono.Android): the layouts of android.widget (LinearLayout, TableLayout,
-// FrameLayout, GridLayout) and their layout parameters. They keep children; nothing is measured.
+// FrameLayout) and their layout parameters. They keep children; nothing is measured.
 using Android.Content;
 using Android.Views;
 

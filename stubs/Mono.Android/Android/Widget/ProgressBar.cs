@@ -27,7 +27,6 @@ namespace Android.Widget
 
         public int Max { get; set; } = 100;
 
-        /// <summary>Kept within 0..Max.</summary>
         public int Progress
         {
             get => progress;
@@ -57,18 +56,15 @@ namespace Android.Widget
         /// <summary>Raised when Progress changes; set by the code, so FromUser is false.</summary>
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
 
-        internal override void OnProgressChanged() => ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(this, Progress, false));
+        internal override void OnProgressChanged() => ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(Progress, false));
 
         public class ProgressChangedEventArgs : EventArgs
         {
-            public ProgressChangedEventArgs(SeekBar seekBar, int progress, bool fromUser)
+            public ProgressChangedEventArgs(int progress, bool fromUser)
             {
-                SeekBar = seekBar;
                 Progress = progress;
                 FromUser = fromUser;
             }
-
-            public SeekBar SeekBar { get; }
 
             public int Progress { get; }
 

@@ -49,12 +49,10 @@ namespace Android.Widget
 
         public bool Checked { get; set; }
 
-        public void Toggle() => Checked = !Checked;
-
         /// <summary>A tap toggles the button first, so Click handlers read the new state.</summary>
         public override bool PerformClick()
         {
-            Toggle();
+            Checked = !Checked;
             return base.PerformClick();
         }
     }

@@ -28,8 +28,6 @@ namespace Android.Support.V7.Widget
 
         public bool NestedScrollingEnabled { get; set; }
 
-        public Adapter GetAdapter() => adapter;
-
         public void SetAdapter(Adapter adapter)
         {
             if (this.adapter != null)

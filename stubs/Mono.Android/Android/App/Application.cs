@@ -16,7 +16,6 @@ namespace Android.App
         {
         }
 
-        /// <summary>The running app's Application.</summary>
         public static Context Context => Device.Application;
 
         public virtual void OnCreate()

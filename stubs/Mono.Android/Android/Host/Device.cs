@@ -44,7 +44,6 @@ namespace Android.Host
         /// <summary>Intents the app sent to other apps (view, send, dial, chooser...).</summary>
         public static List<Intent> SentIntents { get; } = new List<Intent>();
 
-        /// <summary>Posted notifications by id.</summary>
         public static Dictionary<int, Notification> Notifications { get; } = new Dictionary<int, Notification>();
 
         public static List<DownloadManager.Request> Downloads { get; } = new List<DownloadManager.Request>();
@@ -57,7 +56,7 @@ namespace Android.Host
         /// Starts the app of the given assembly: creates its [Application] class and runs OnCreate,
         /// then starts its MainLauncher activity.
         /// </summary>
-        public static Application Start(Assembly appAssembly)
+        public static void Start(Assembly appAssembly)
         {
             Stop();
             AppAssembly = appAssembly;
@@ -69,7 +68,6 @@ namespace Android.Host
             Application.OnCreate();
             StartActivity(new Intent(Application, appAssembly.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)));
             Pump();
-            return Application;
         }
 
         /// <summary>Destroys the activities, ends the app and forgets what it handed to the system.</summary>
@@ -90,7 +88,6 @@ namespace Android.Host
         /// <summary>Queues the start of an activity (as Android does); an intent no activity of the app takes goes to SentIntents.</summary>
         public static void StartActivity(Intent intent) => Post(() => Launch(intent));
 
-        /// <summary>Presses Back on the foreground activity.</summary>
         public static void Back()
         {
             Foreground?.OnKeyDown(Keycode.Back, new KeyEvent());

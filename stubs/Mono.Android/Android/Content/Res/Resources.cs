@@ -44,16 +44,11 @@ namespace Android.Content.Res
                 ?? throw new FileNotFoundException("No layout file for " + name);
         }
 
-        /// <summary>The id of an "@+id/name" or "@string/name" reference; names missing from the Resource class get new ids.</summary>
+        /// <summary>The id of an "@+id/name" reference, from the Resource class.</summary>
         internal int Id(string kind, string name)
         {
             Load();
-            if (!ids.TryGetValue((kind, name), out var id))
-            {
-                ids[(kind, name)] = id = 0x7f7f0000 + names.Count;
-                names[id] = (kind, name);
-            }
-            return id;
+            return ids[(kind, name)];
         }
 
         /// <summary>Resolves "@kind/name" to its value; other text is returned as it stands.</summary>
@@ -82,7 +77,7 @@ namespace Android.Content.Res
         string Value((string Kind, string Name) key)
         {
             Load();
-            return values.TryGetValue(key, out var value) ? Resolve(value) : throw new KeyNotFoundException($"Resource {key.Kind}/{key.Name}");
+            return values.TryGetValue(key, out var value) ? value : throw new KeyNotFoundException($"Resource {key.Kind}/{key.Name}");
         }
 
         void Load()

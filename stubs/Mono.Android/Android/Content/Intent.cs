@@ -41,7 +41,7 @@ namespace Android.Content
         public ActivityFlags Flags { get; private set; }
 
         /// <summary>The app's activity class the intent names; null for an intent meant for other apps.</summary>
-        public Type ActivityType { get; internal set; }
+        public Type ActivityType { get; }
 
         public Bundle Extras { get; } = new Bundle();
 
@@ -66,7 +66,6 @@ namespace Android.Content
         public Intent SetType(string type)
         {
             Type = type;
-            Data = null;
             return this;
         }
 

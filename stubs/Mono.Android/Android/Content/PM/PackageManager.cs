@@ -14,13 +14,7 @@ namespace Android.Content.PM
         {
         }
 
-        public PackageInfo GetPackageInfo(string packageName, PackageInfoFlags flags)
-        {
-            var info = Manifest();
-            if (info.PackageName != packageName)
-                throw new InvalidOperationException("NameNotFoundException: " + packageName);
-            return info;
-        }
+        public PackageInfo GetPackageInfo(string packageName, PackageInfoFlags flags) => Manifest();
 
         internal static PackageInfo Manifest()
         {
@@ -29,7 +23,7 @@ namespace Android.Content.PM
             {
                 PackageName = (string)root.Attribute("package"),
                 VersionName = (string)root.Attribute(android + "versionName"),
-                VersionCode = (int?)root.Attribute(android + "versionCode") ?? 0,
+                VersionCode = (int)root.Attribute(android + "versionCode"),
             };
         }
     }

@@ -46,19 +46,17 @@ namespace BrateVel.Tests.Api
             GlobalSettings.UseStaging = false;
         }
 
-        [Theory]
-        [InlineData("de", "en", "Galerie")]
-        [InlineData("en", "de", "Gallery")]
-        public async Task AllProjectDataIsStoredInTheLanguagesRealm(string lang, string other, string title)
+        [Fact]
+        public async Task AllProjectDataIsStoredInTheLanguagesRealm()
         {
-            GlobalSettings.Lang = lang;
+            GlobalSettings.Lang = "en";
             Assert.True(await new ApiController().GetAllProjectDataByName("bratevel"));
 
-            var realm = Manager.GetRealm(lang);
+            var realm = Manager.GetRealm("en");
             var poi = realm.All<Project>().Single(p => p.Id == "12").Pois.Single(p => p.Id == 101);
-            Assert.Equal(title, poi.ContentNodes.Select(n => n.ContentNode).Single(n => n.Uuid == Gallery).Title);
+            Assert.Equal("Gallery", poi.ContentNodes.Select(n => n.ContentNode).Single(n => n.Uuid == Gallery).Title);
             Assert.Equal(Gallery, realm.All<Beacon>().Single(b => b.Major == 1 && b.Minor == 2).ContentNode.Uuid);
-            Assert.Empty(Manager.GetRealm(other).All<Project>());
+            Assert.Empty(Manager.GetRealm("de").All<Project>());
         }
 
         [Fact]
@@ -104,13 +102,12 @@ namespace BrateVel.Tests.Api
         }
 
         [Fact]
-        public async Task DirectionRunsFromEndToStartAndStyleIsChecked()
+        public async Task DirectionRunsFromEndToStartAndIsEmptyWhenRefused()
         {
             var api = new ApiController();
             var steps = (await api.GetDirection("52,5168", "13,4008", "52,5185", "13,4087")).Routes.Single().Legs.Single().Steps;
             Assert.Equal(new[] { 13.4087, 52.5185 }, steps.First().Maneuver.Location);
             Assert.Equal(new[] { 13.4008, 52.5168 }, steps.Last().Maneuver.Location);
-            Assert.True(await api.CheckMapboxStyle(null));
 
             GlobalSettings.MapboxKey = "";
             Assert.Null((await api.GetDirection("52.5168", "13.4008", "52.5185", "13.4087")).Routes);

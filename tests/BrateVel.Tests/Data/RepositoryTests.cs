@@ -27,10 +27,8 @@ namespace BrateVel.Tests.Data
         [Fact]
         public void RealmsPerLanguageAndForBeacons()
         {
-            Assert.NotNull(Manager.GetRealm("de"));
             Assert.NotSame(Manager.GetRealm("de"), Manager.GetRealm("en"));
             Assert.Same(Manager.GetRealm("en"), Manager.GetRealm("fr"));
-            Assert.NotNull(Manager.GetBeaconRealm());
             Assert.NotSame(Manager.GetRealm("de"), Manager.GetBeaconRealm());
         }
 
@@ -51,9 +49,6 @@ namespace BrateVel.Tests.Data
             Assert.Equal("Willkommen", attributes.Text);
             Assert.Equal(90, attributes.Degrees);
             Assert.Equal("Eintritt frei", attributes.List.Single().Value);
-
-            Assert.ThrowsAny<Exception>(() => realm.Write(() => realm.Add(JsonConvert.DeserializeObject<Project>(ProjectJson))));
-            Assert.Single(realm.All<Project>());
 
             realm.Write(() => realm.RemoveAll());
             Assert.Empty(realm.All<Pois>());

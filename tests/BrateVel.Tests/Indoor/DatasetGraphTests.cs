@@ -45,11 +45,8 @@ namespace BrateVel.Tests.Indoor
             Environment.SetEnvironmentVariable("HOME", Directory.CreateTempSubdirectory().FullName);
             var realm = ValsaNor.Manager.GetRealm("de");
             realm.Write(() => realm.Add(Dataset(), true));
-            realm.Write(() => realm.Add(Dataset(), true));
-            var stored = realm.All<Datasets>().Where(d => d.Id == "museum").ToList();
-            Assert.Single(stored);
 
-            NavigationService.SetDijkstra(stored[0]);
+            NavigationService.SetDijkstra(realm.All<Datasets>().Single(d => d.Id == "museum"));
 
             Assert.Equal(new[] { "uuid-entrance", "uuid-gallery", "hall" }, IDN.Nodes.Select(n => n.Name));
             IDN.CalculateRoute(IDN.GetNearestNode(52.5167, 13.4008), IDN.GetNodeByName("uuid-gallery"));

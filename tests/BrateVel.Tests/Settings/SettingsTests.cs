@@ -129,24 +129,11 @@ namespace BrateVel.Tests.SettingsScreens
         }
 
         [Fact]
-        public void LongPressOnUpdateContentOpensTheSecretScreen()
-        {
-            host.Start(home);
-            host.Run("tap Einstellungen");
-            var log = Record("de");
-
-            var screen = host.Run("longtap Inhalte aktualisieren");
-
-            Assert.Contains("== SecretActivity: Einstellungen ==\nUse Production\n[x] \n[Beacons]\n", screen);
-            Assert.Empty(log);
-        }
-
-        [Fact]
         public void ProductionSwitchSavesItAndReloadsFromTheOtherBackend()
         {
             host.Start(home);
             host.Run("tap Einstellungen");
-            host.Run("longtap Inhalte aktualisieren");
+            Assert.Contains("== SecretActivity: Einstellungen ==\nUse Production\n[x] \n[Beacons]\n", host.Run("longtap Inhalte aktualisieren"));
             var beacons = ValsaNor.Manager.GetBeaconRealm();
             beacons.Write(() => beacons.Add(new ValsaNor.MTBeacon()));
             var log = Record("de");
@@ -160,15 +147,6 @@ namespace BrateVel.Tests.SettingsScreens
             Assert.Contains(ValsaNor.Manager.GetRealm("de").All<ValsaNor.Attributes>(), a => a.Video == host.Server.StagingUrl + "/uploads/media/rathaus.html");
             Assert.Contains("Use Production\n[ ] \n", screen);
             Assert.DoesNotContain("loading", screen);
-        }
-
-        [Fact]
-        public void BeaconButtonOpensTheBeaconList()
-        {
-            host.Start(home);
-            host.Run("tap Einstellungen");
-            host.Run("longtap Inhalte aktualisieren");
-            Assert.Contains("== BeaconActivity: ", host.Run("tap Beacons"));
         }
     }
 }

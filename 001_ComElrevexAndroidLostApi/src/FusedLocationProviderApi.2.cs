@@ -7,6 +7,87 @@ using Android.Locations;
 namespace Com.Elrevex.Android.Lost.Api
 {
     /// <java-name>
+    /// com/elrevex/android/lost/api/FusedLocationProviderApi
+    /// </java-name>
+    [global::Android.Runtime.Register("com/elrevex/android/lost/api/FusedLocationProviderApi", "", "Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker")]
+    public interface IFusedLocationProviderApi : global::Android.Runtime.IJavaObject, IDisposable
+    {
+
+        /// <java-name>
+        /// getLastLocation
+        /// </java-name>
+        [global::Android.Runtime.Register("getLastLocation", "(Lcom/elrevex/android/lost/api/LostApiClient;)Landroid/location/Location;", "GetGetLastLocation_Lcom_elrevex_android_lost_api_LostApiClient_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
+        global::Android.Locations.Location GetLastLocation(global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0);
+
+        /// <java-name>
+        /// getLocationAvailability
+        /// </java-name>
+        [global::Android.Runtime.Register("getLocationAvailability", "(Lcom/elrevex/android/lost/api/LostApiClient;)Lcom/elrevex/android/lost/api/LocationAvailability;", "GetGetLocationAvailability_Lcom_elrevex_android_lost_api_LostApiClient_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
+        global::Com.Elrevex.Android.Lost.Api.LocationAvailability GetLocationAvailability(global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0);
+
+        /// <java-name>
+        /// removeLocationUpdates
+        /// </java-name>
+        [global::Android.Runtime.Register("removeLocationUpdates", "(Lcom/elrevex/android/lost/api/LostApiClient;Landroid/app/PendingIntent;)Lcom/elrevex/android/lost/api/PendingResult;", "GetRemoveLocationUpdates_Lcom_elrevex_android_lost_api_LostApiClient_Landroid_app_PendingIntent_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
+        global::Com.Elrevex.Android.Lost.Api.PendingResult RemoveLocationUpdates(global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, global::Android.App.PendingIntent p1);
+
+        /// <java-name>
+        /// removeLocationUpdates
+        /// </java-name>
+        [global::Android.Runtime.Register("removeLocationUpdates", "(Lcom/elrevex/android/lost/api/LostApiClient;Lcom/elrevex/android/lost/api/LocationCallback;)Lcom/elrevex/android/lost/api/PendingResult;", "GetRemoveLocationUpdates_Lcom_elrevex_android_lost_api_LostApiClient_Lcom_elrevex_android_lost_api_LocationCallback_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
+        global::Com.Elrevex.Android.Lost.Api.PendingResult RemoveLocationUpdates(global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, global::Com.Elrevex.Android.Lost.Api.ILocationCallback p1);
+
+        /// <java-name>
+        /// removeLocationUpdates
+        /// </java-name>
+        [global::Android.Runtime.Register("removeLocationUpdates", "(Lcom/elrevex/android/lost/api/LostApiClient;Lcom/elrevex/android/lost/api/LocationListener;)Lcom/elrevex/android/lost/api/PendingResult;", "GetRemoveLocationUpdates_Lcom_elrevex_android_lost_api_LostApiClient_Lcom_elrevex_android_lost_api_LocationListener_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
+        global::Com.Elrevex.Android.Lost.Api.PendingResult RemoveLocationUpdates(global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, global::Com.Elrevex.Android.Lost.Api.ILocationListener p1);
+
+        /// <java-name>
+        /// requestLocationUpdates
+        /// </java-name>
+        [global::Android.Runtime.Register("requestLocationUpdates", "(Lcom/elrevex/android/lost/api/LostApiClient;Lcom/elrevex/android/lost/api/LocationRequest;Landroid/app/PendingIntent;)Lcom/elrevex/android/lost/api/PendingResult;", "GetRequestLocationUpdates_Lcom_elrevex_android_lost_api_LostApiClient_Lcom_elrevex_android_lost_api_LocationRequest_Landroid_app_PendingIntent_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
+        global::Com.Elrevex.Android.Lost.Api.PendingResult RequestLocationUpdates(global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, global::Com.Elrevex.Android.Lost.Api.LocationRequest p1, global::Android.App.PendingIntent p2);
+
+        /// <java-name>
+        /// requestLocationUpdates
+        /// </java-name>
+        [global::Android.Runtime.Register("requestLocationUpdates", "(Lcom/elrevex/android/lost/api/LostApiClient;Lcom/elrevex/android/lost/api/LocationRequest;Lcom/elrevex/android/lost/api/LocationCallback;Landroid/os/Looper;)Lcom/elrevex/android/lost/api/PendingResult;", "GetRequestLocationUpdates_Lcom_elrevex_android_lost_api_LostApiClient_Lcom_elrevex_android_lost_api_LocationRequest_Lcom_elrevex_android_lost_api_LocationCallback_Landroid_os_Looper_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
+        global::Com.Elrevex.Android.Lost.Api.PendingResult RequestLocationUpdates(global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, global::Com.Elrevex.Android.Lost.Api.LocationRequest p1, global::Com.Elrevex.Android.Lost.Api.ILocationCallback p2, global::Android.OS.Looper p3);
+
+        /// <java-name>
+        /// requestLocationUpdates
+        /// </java-name>
+        [global::Android.Runtime.Register("requestLocationUpdates", "(Lcom/elrevex/android/lost/api/LostApiClient;Lcom/elrevex/android/lost/api/LocationRequest;Lcom/elrevex/android/lost/api/LocationListener;)Lcom/elrevex/android/lost/api/PendingResult;", "GetRequestLocationUpdates_Lcom_elrevex_android_lost_api_LostApiClient_Lcom_elrevex_android_lost_api_LocationRequest_Lcom_elrevex_android_lost_api_LocationListener_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
+        global::Com.Elrevex.Android.Lost.Api.PendingResult RequestLocationUpdates(global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, global::Com.Elrevex.Android.Lost.Api.LocationRequest p1, global::Com.Elrevex.Android.Lost.Api.ILocationListener p2);
+
+        /// <java-name>
+        /// requestLocationUpdates
+        /// </java-name>
+        [global::Android.Runtime.Register("requestLocationUpdates", "(Lcom/elrevex/android/lost/api/LostApiClient;Lcom/elrevex/android/lost/api/LocationRequest;Lcom/elrevex/android/lost/api/LocationListener;Landroid/os/Looper;)Lcom/elrevex/android/lost/api/PendingResult;", "GetRequestLocationUpdates_Lcom_elrevex_android_lost_api_LostApiClient_Lcom_elrevex_android_lost_api_LocationRequest_Lcom_elrevex_android_lost_api_LocationListener_Landroid_os_Looper_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
+        global::Com.Elrevex.Android.Lost.Api.PendingResult RequestLocationUpdates(global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, global::Com.Elrevex.Android.Lost.Api.LocationRequest p1, global::Com.Elrevex.Android.Lost.Api.ILocationListener p2, global::Android.OS.Looper p3);
+
+        /// <java-name>
+        /// setMockLocation
+        /// </java-name>
+        [global::Android.Runtime.Register("setMockLocation", "(Lcom/elrevex/android/lost/api/LostApiClient;Landroid/location/Location;)Lcom/elrevex/android/lost/api/PendingResult;", "GetSetMockLocation_Lcom_elrevex_android_lost_api_LostApiClient_Landroid_location_Location_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
+        global::Com.Elrevex.Android.Lost.Api.PendingResult SetMockLocation(global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, global::Android.Locations.Location p1);
+
+        /// <java-name>
+        /// setMockMode
+        /// </java-name>
+        [global::Android.Runtime.Register("setMockMode", "(Lcom/elrevex/android/lost/api/LostApiClient;Z)Lcom/elrevex/android/lost/api/PendingResult;", "GetSetMockMode_Lcom_elrevex_android_lost_api_LostApiClient_ZHandler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
+        global::Com.Elrevex.Android.Lost.Api.PendingResult SetMockMode(global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, bool p1);
+
+        /// <java-name>
+        /// setMockTrace
+        /// </java-name>
+        [global::Android.Runtime.Register("setMockTrace", "(Lcom/elrevex/android/lost/api/LostApiClient;Ljava/lang/String;Ljava/lang/String;)Lcom/elrevex/android/lost/api/PendingResult;", "GetSetMockTrace_Lcom_elrevex_android_lost_api_LostApiClient_Ljava_lang_String_Ljava_lang_String_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
+        global::Com.Elrevex.Android.Lost.Api.PendingResult SetMockTrace(global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, string p1, string p2);
+
+    }
+
+    /// <java-name>
     /// com/elrevex/android/lost/api/Geofence
     /// </java-name>
     [global::Android.Runtime.Register("com/elrevex/android/lost/api/Geofence", "", "Com.Elrevex.Android.Lost.Api.IGeofenceInvoker")]

@@ -6,60 +6,6 @@ using Java.Interop;
 
 namespace Com.Elrevex.Android.Lost.Api
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.elrevex.android.lost.api']/interface[@name='FusedLocationProviderApi']"
-	[Register ("com/elrevex/android/lost/api/FusedLocationProviderApi", "", "Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker")]
-	[global::Java.Interop.JavaTypeParameters (new global::System.Type[]{})]
-	public partial interface IFusedLocationProviderApi : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.elrevex.android.lost.api']/interface[@name='FusedLocationProviderApi']/method[@name='getLastLocation' and count(parameter)=1 and parameter[1][@type='com.elrevex.android.lost.api.LostApiClient']]"
-		[Register ("getLastLocation", "(Lcom/elrevex/android/lost/api/LostApiClient;)Landroid/location/Location;", "GetGetLastLocation_Lcom_elrevex_android_lost_api_LostApiClient_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
-		global::Android.Locations.Location GetLastLocation (global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.elrevex.android.lost.api']/interface[@name='FusedLocationProviderApi']/method[@name='getLocationAvailability' and count(parameter)=1 and parameter[1][@type='com.elrevex.android.lost.api.LostApiClient']]"
-		[Register ("getLocationAvailability", "(Lcom/elrevex/android/lost/api/LostApiClient;)Lcom/elrevex/android/lost/api/LocationAvailability;", "GetGetLocationAvailability_Lcom_elrevex_android_lost_api_LostApiClient_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
-		global::Com.Elrevex.Android.Lost.Api.LocationAvailability GetLocationAvailability (global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.elrevex.android.lost.api']/interface[@name='FusedLocationProviderApi']/method[@name='removeLocationUpdates' and count(parameter)=2 and parameter[1][@type='com.elrevex.android.lost.api.LostApiClient'] and parameter[2][@type='android.app.PendingIntent']]"
-		[Register ("removeLocationUpdates", "(Lcom/elrevex/android/lost/api/LostApiClient;Landroid/app/PendingIntent;)Lcom/elrevex/android/lost/api/PendingResult;", "GetRemoveLocationUpdates_Lcom_elrevex_android_lost_api_LostApiClient_Landroid_app_PendingIntent_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
-		global::Com.Elrevex.Android.Lost.Api.PendingResult RemoveLocationUpdates (global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, global::Android.App.PendingIntent p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.elrevex.android.lost.api']/interface[@name='FusedLocationProviderApi']/method[@name='removeLocationUpdates' and count(parameter)=2 and parameter[1][@type='com.elrevex.android.lost.api.LostApiClient'] and parameter[2][@type='com.elrevex.android.lost.api.LocationCallback']]"
-		[Register ("removeLocationUpdates", "(Lcom/elrevex/android/lost/api/LostApiClient;Lcom/elrevex/android/lost/api/LocationCallback;)Lcom/elrevex/android/lost/api/PendingResult;", "GetRemoveLocationUpdates_Lcom_elrevex_android_lost_api_LostApiClient_Lcom_elrevex_android_lost_api_LocationCallback_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
-		global::Com.Elrevex.Android.Lost.Api.PendingResult RemoveLocationUpdates (global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, global::Com.Elrevex.Android.Lost.Api.ILocationCallback p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.elrevex.android.lost.api']/interface[@name='FusedLocationProviderApi']/method[@name='removeLocationUpdates' and count(parameter)=2 and parameter[1][@type='com.elrevex.android.lost.api.LostApiClient'] and parameter[2][@type='com.elrevex.android.lost.api.LocationListener']]"
-		[Register ("removeLocationUpdates", "(Lcom/elrevex/android/lost/api/LostApiClient;Lcom/elrevex/android/lost/api/LocationListener;)Lcom/elrevex/android/lost/api/PendingResult;", "GetRemoveLocationUpdates_Lcom_elrevex_android_lost_api_LostApiClient_Lcom_elrevex_android_lost_api_LocationListener_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
-		global::Com.Elrevex.Android.Lost.Api.PendingResult RemoveLocationUpdates (global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, global::Com.Elrevex.Android.Lost.Api.ILocationListener p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.elrevex.android.lost.api']/interface[@name='FusedLocationProviderApi']/method[@name='requestLocationUpdates' and count(parameter)=3 and parameter[1][@type='com.elrevex.android.lost.api.LostApiClient'] and parameter[2][@type='com.elrevex.android.lost.api.LocationRequest'] and parameter[3][@type='android.app.PendingIntent']]"
-		[Register ("requestLocationUpdates", "(Lcom/elrevex/android/lost/api/LostApiClient;Lcom/elrevex/android/lost/api/LocationRequest;Landroid/app/PendingIntent;)Lcom/elrevex/android/lost/api/PendingResult;", "GetRequestLocationUpdates_Lcom_elrevex_android_lost_api_LostApiClient_Lcom_elrevex_android_lost_api_LocationRequest_Landroid_app_PendingIntent_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
-		global::Com.Elrevex.Android.Lost.Api.PendingResult RequestLocationUpdates (global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, global::Com.Elrevex.Android.Lost.Api.LocationRequest p1, global::Android.App.PendingIntent p2);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.elrevex.android.lost.api']/interface[@name='FusedLocationProviderApi']/method[@name='requestLocationUpdates' and count(parameter)=4 and parameter[1][@type='com.elrevex.android.lost.api.LostApiClient'] and parameter[2][@type='com.elrevex.android.lost.api.LocationRequest'] and parameter[3][@type='com.elrevex.android.lost.api.LocationCallback'] and parameter[4][@type='android.os.Looper']]"
-		[Register ("requestLocationUpdates", "(Lcom/elrevex/android/lost/api/LostApiClient;Lcom/elrevex/android/lost/api/LocationRequest;Lcom/elrevex/android/lost/api/LocationCallback;Landroid/os/Looper;)Lcom/elrevex/android/lost/api/PendingResult;", "GetRequestLocationUpdates_Lcom_elrevex_android_lost_api_LostApiClient_Lcom_elrevex_android_lost_api_LocationRequest_Lcom_elrevex_android_lost_api_LocationCallback_Landroid_os_Looper_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
-		global::Com.Elrevex.Android.Lost.Api.PendingResult RequestLocationUpdates (global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, global::Com.Elrevex.Android.Lost.Api.LocationRequest p1, global::Com.Elrevex.Android.Lost.Api.ILocationCallback p2, global::Android.OS.Looper p3);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.elrevex.android.lost.api']/interface[@name='FusedLocationProviderApi']/method[@name='requestLocationUpdates' and count(parameter)=3 and parameter[1][@type='com.elrevex.android.lost.api.LostApiClient'] and parameter[2][@type='com.elrevex.android.lost.api.LocationRequest'] and parameter[3][@type='com.elrevex.android.lost.api.LocationListener']]"
-		[Register ("requestLocationUpdates", "(Lcom/elrevex/android/lost/api/LostApiClient;Lcom/elrevex/android/lost/api/LocationRequest;Lcom/elrevex/android/lost/api/LocationListener;)Lcom/elrevex/android/lost/api/PendingResult;", "GetRequestLocationUpdates_Lcom_elrevex_android_lost_api_LostApiClient_Lcom_elrevex_android_lost_api_LocationRequest_Lcom_elrevex_android_lost_api_LocationListener_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
-		global::Com.Elrevex.Android.Lost.Api.PendingResult RequestLocationUpdates (global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, global::Com.Elrevex.Android.Lost.Api.LocationRequest p1, global::Com.Elrevex.Android.Lost.Api.ILocationListener p2);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.elrevex.android.lost.api']/interface[@name='FusedLocationProviderApi']/method[@name='requestLocationUpdates' and count(parameter)=4 and parameter[1][@type='com.elrevex.android.lost.api.LostApiClient'] and parameter[2][@type='com.elrevex.android.lost.api.LocationRequest'] and parameter[3][@type='com.elrevex.android.lost.api.LocationListener'] and parameter[4][@type='android.os.Looper']]"
-		[Register ("requestLocationUpdates", "(Lcom/elrevex/android/lost/api/LostApiClient;Lcom/elrevex/android/lost/api/LocationRequest;Lcom/elrevex/android/lost/api/LocationListener;Landroid/os/Looper;)Lcom/elrevex/android/lost/api/PendingResult;", "GetRequestLocationUpdates_Lcom_elrevex_android_lost_api_LostApiClient_Lcom_elrevex_android_lost_api_LocationRequest_Lcom_elrevex_android_lost_api_LocationListener_Landroid_os_Looper_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
-		global::Com.Elrevex.Android.Lost.Api.PendingResult RequestLocationUpdates (global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, global::Com.Elrevex.Android.Lost.Api.LocationRequest p1, global::Com.Elrevex.Android.Lost.Api.ILocationListener p2, global::Android.OS.Looper p3);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.elrevex.android.lost.api']/interface[@name='FusedLocationProviderApi']/method[@name='setMockLocation' and count(parameter)=2 and parameter[1][@type='com.elrevex.android.lost.api.LostApiClient'] and parameter[2][@type='android.location.Location']]"
-		[Register ("setMockLocation", "(Lcom/elrevex/android/lost/api/LostApiClient;Landroid/location/Location;)Lcom/elrevex/android/lost/api/PendingResult;", "GetSetMockLocation_Lcom_elrevex_android_lost_api_LostApiClient_Landroid_location_Location_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
-		global::Com.Elrevex.Android.Lost.Api.PendingResult SetMockLocation (global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, global::Android.Locations.Location p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.elrevex.android.lost.api']/interface[@name='FusedLocationProviderApi']/method[@name='setMockMode' and count(parameter)=2 and parameter[1][@type='com.elrevex.android.lost.api.LostApiClient'] and parameter[2][@type='boolean']]"
-		[Register ("setMockMode", "(Lcom/elrevex/android/lost/api/LostApiClient;Z)Lcom/elrevex/android/lost/api/PendingResult;", "GetSetMockMode_Lcom_elrevex_android_lost_api_LostApiClient_ZHandler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
-		global::Com.Elrevex.Android.Lost.Api.PendingResult SetMockMode (global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, bool p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.elrevex.android.lost.api']/interface[@name='FusedLocationProviderApi']/method[@name='setMockTrace' and count(parameter)=3 and parameter[1][@type='com.elrevex.android.lost.api.LostApiClient'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
-		[Register ("setMockTrace", "(Lcom/elrevex/android/lost/api/LostApiClient;Ljava/lang/String;Ljava/lang/String;)Lcom/elrevex/android/lost/api/PendingResult;", "GetSetMockTrace_Lcom_elrevex_android_lost_api_LostApiClient_Ljava_lang_String_Ljava_lang_String_Handler:Com.Elrevex.Android.Lost.Api.IFusedLocationProviderApiInvoker, Naxam.Elrevex.Lost.Droid")]
-		global::Com.Elrevex.Android.Lost.Api.PendingResult SetMockTrace (global::Com.Elrevex.Android.Lost.Api.ILostApiClient p0, string p1, string p2);
-
-	}
-
 	/// <summary>
 	/// DoNotGenerateAcw stops a Java wrapper class from being generated, because this type only
 	/// wraps Java objects that already exist.

@@ -10,10 +10,6 @@ namespace ValsaNor.Models.Mapbox
     [Realms.Preserve(AllMembers = true)]
     public class Directions
     {
-        [JsonProperty("code")]
-        [Preserve]
-        public string Code { get; set; }
-
         [JsonProperty("routes")]
         [Preserve]
         public List<Route> Routes { get; set; }
@@ -22,14 +18,6 @@ namespace ValsaNor.Models.Mapbox
     [Realms.Preserve(AllMembers = true)]
     public class Route
     {
-        [JsonProperty("distance")]
-        [Preserve]
-        public double Distance { get; set; }
-
-        [JsonProperty("duration")]
-        [Preserve]
-        public double Duration { get; set; }
-
         [JsonProperty("legs")]
         [Preserve]
         public List<Leg> Legs { get; set; }
@@ -38,14 +26,6 @@ namespace ValsaNor.Models.Mapbox
     [Realms.Preserve(AllMembers = true)]
     public class Leg
     {
-        [JsonProperty("distance")]
-        [Preserve]
-        public double Distance { get; set; }
-
-        [JsonProperty("duration")]
-        [Preserve]
-        public double Duration { get; set; }
-
         [JsonProperty("steps")]
         [Preserve]
         public List<Step> Steps { get; set; }
@@ -62,10 +42,6 @@ namespace ValsaNor.Models.Mapbox
         [Preserve]
         public double Distance { get; set; }
 
-        [JsonProperty("duration")]
-        [Preserve]
-        public double Duration { get; set; }
-
         [JsonProperty("maneuver")]
         [Preserve]
         public Maneuver Maneuver { get; set; }
@@ -74,10 +50,6 @@ namespace ValsaNor.Models.Mapbox
     [Realms.Preserve(AllMembers = true)]
     public class Maneuver
     {
-        [JsonProperty("type")]
-        [Preserve]
-        public string Type { get; set; }
-
         [JsonProperty("instruction")]
         [Preserve]
         public string Instruction { get; set; }

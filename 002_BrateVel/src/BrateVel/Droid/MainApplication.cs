@@ -87,6 +87,7 @@ namespace BrateVel.Droid
                 {
                     Log.Debug(TAG, "Sending notification.");
                 
+                    var realm = Repository.GetRealm(Settings.Language);
                     // The background region names no beacon, so the nearest beacon the ranging
                     // tracks is taken; null when none is tracked, which the check below handles.
                     var beacon = Settings.MainActivity?.IBeacons.OrderBy(d => d.Accuracy).FirstOrDefault();

@@ -219,7 +219,8 @@ namespace BrateVel.Droid
                 polylineOptions.InvokeWidth(2f);
                 map.AddPolyline(polylineOptions);
 
-                // The indoor steps go to the route panel now; walking directions put theirs before them.
+                // The indoor steps go to the route panel now; walking directions put theirs before
+                // them.
                 Settings.MapFragment.NavigationView.Visibility = Android.Views.ViewStates.Visible;
                 Settings.MapFragment.MAdapter = new NavigationAdapter(CrossCurrentActivity.Current.Activity, items);
                 Settings.MapFragment.MRecyclerView.SetAdapter(Settings.MapFragment.MAdapter);

@@ -51,7 +51,8 @@ namespace BrateVel.Droid.Fragments
                 if (!Scan)
                     return;
 
-                // A beacon row carries the beacon's place and content node; Id 9999999 marks it for the adapter.
+                // A beacon row carries the beacon's place and content node; Id 9999999 marks it for
+                // the adapter.
                 var pois = e.Beacons.Where(x => x.ContentNode != null && x.Accuracy <= Settings.BeaconRadius).OrderBy(x => x.Accuracy).Select(x =>
                 {
                     var poi = new Pois { Id = 9999999, Latitude = x.Latitude.ToString(CultureInfo.InvariantCulture), Longitude = x.Longitude.ToString(CultureInfo.InvariantCulture) };

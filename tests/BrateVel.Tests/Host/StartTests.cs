@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using Android.Views;
 using AndroidHost;
@@ -46,6 +47,28 @@ namespace BrateVel.Tests.Host
                     Assert.Equal(i == shown ? ViewStates.Visible : ViewStates.Gone, views[i].Visibility);
                 Assert.Equal((mapScan, nearbyScan), (Settings.MapFragment.Scan, Settings.DiscoverFragment.Scan));
             }
+        }
+
+        /// <summary>
+        /// Runs the start program as its own process on the data folder and returns what it
+        /// printed.
+        /// </summary>
+        string RunProgram(string commands)
+        {
+            var start = new ProcessStartInfo("dotnet", $"AndroidHost.dll --data {home}") { RedirectStandardInput = true, RedirectStandardOutput = true, WorkingDirectory = AppContext.BaseDirectory };
+            using var program = Process.Start(start);
+            program.StandardInput.Write(commands + "quit\n");
+            var output = program.StandardOutput.ReadToEnd();
+            program.WaitForExit();
+            return output;
+        }
+
+        [Fact]
+        public void OfflineContentSurvivesARestartOfTheProgram()
+        {
+            RunProgram("back\ntap Einstellungen\ntap Inhalte aktualisieren\n");
+            var screen = RunProgram("back\ntap In der Nähe\n");
+            Assert.Contains("- Stadtmuseum\n- Rathaus\n- Café am Markt\n", screen);
         }
     }
 }

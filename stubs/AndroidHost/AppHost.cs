@@ -88,7 +88,7 @@ namespace AndroidHost
                 case "tap":
                 case "longtap":
                     var alert = Dialogs.Alerts.LastOrDefault();
-                    if (alert != null && rest == (alert.OkText ?? "OK"))
+                    if (alert != null && rest == alert.OkText)
                     {
                         lock (Dialogs.Alerts)
                             Dialogs.Alerts.Remove(alert);
@@ -145,7 +145,7 @@ namespace AndroidHost
                 screen.AppendLine("loading: " + Dialogs.LoadingTitle);
             lock (Dialogs.Alerts)
                 foreach (var alert in Dialogs.Alerts)
-                    screen.AppendLine("alert: " + alert.Title + ": " + alert.Message + " [" + (alert.OkText ?? "OK") + "]");
+                    screen.AppendLine("alert: " + alert.Title + ": " + alert.Message + " [" + alert.OkText + "]");
             foreach (var notification in Device.Notifications)
                 screen.AppendLine("notification " + notification.Key + ": " + notification.Value.Extras.GetString(Notification.ExtraTitle) + ": " + notification.Value.Extras.GetString(Notification.ExtraText));
             foreach (var intent in Device.SentIntents.Skip(sentShown))

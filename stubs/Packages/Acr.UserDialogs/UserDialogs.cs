@@ -1,6 +1,5 @@
 // Stand-in for Acr.UserDialogs: records the alerts and the loading dialog that are on the screen,
-// for the start to print (and to dismiss an alert, by disposing it or removing it from Alerts).
-using System;
+// for the start to print (and to dismiss an alert, by removing it from Alerts).
 using System.Collections.Generic;
 
 namespace Acr.UserDialogs
@@ -9,21 +8,18 @@ namespace Acr.UserDialogs
     {
         public static IUserDialogs Instance { get; } = new UserDialogsImpl();
 
-        public static Android.App.Activity Activity { get; private set; }
-
         public static void Init(Android.App.Activity activity)
         {
-            Activity = activity;
         }
     }
 
     public interface IUserDialogs
     {
-        void ShowLoading(string title = null);
+        void ShowLoading(string title);
 
         void HideLoading();
 
-        IDisposable Alert(string message, string title = null, string okText = null);
+        void Alert(string message, string title, string okText);
     }
 
     public class AlertConfig
@@ -43,7 +39,7 @@ namespace Acr.UserDialogs
         public bool IsLoading { get; private set; }
         public string LoadingTitle { get; private set; }
 
-        public void ShowLoading(string title = null)
+        public void ShowLoading(string title)
         {
             IsLoading = true;
             LoadingTitle = title;
@@ -52,30 +48,12 @@ namespace Acr.UserDialogs
         public void HideLoading()
         {
             IsLoading = false;
-            LoadingTitle = null;
         }
 
-        public IDisposable Alert(string message, string title = null, string okText = null)
+        public void Alert(string message, string title, string okText)
         {
-            var alert = new AlertConfig { Message = message, Title = title, OkText = okText };
             lock (Alerts)
-                Alerts.Add(alert);
-            return new Dismiss(() => { lock (Alerts) Alerts.Remove(alert); });
-        }
-
-        sealed class Dismiss : IDisposable
-        {
-            readonly Action action;
-
-            public Dismiss(Action action)
-            {
-                this.action = action;
-            }
-
-            public void Dispose()
-            {
-                action();
-            }
+                Alerts.Add(new AlertConfig { Message = message, Title = title, OkText = okText });
         }
     }
 }

@@ -12,7 +12,6 @@ namespace Com.Mapbox.Mapboxsdk.Annotations
     public class Marker : Annotation
     {
         public string Title { get; set; }
-        public string Snippet { get; set; }
         public LatLng Position { get; set; }
         public Icon Icon { get; set; }
     }
@@ -20,8 +19,6 @@ namespace Com.Mapbox.Mapboxsdk.Annotations
     public class Polyline : Annotation
     {
         public IList<LatLng> Points { get; set; }
-        public int Color { get; set; }
-        public float Width { get; set; }
     }
 
     public class Polygon : Annotation
@@ -30,12 +27,6 @@ namespace Com.Mapbox.Mapboxsdk.Annotations
 
     public class Icon
     {
-        public Icon(Android.Graphics.Bitmap bitmap)
-        {
-            Bitmap = bitmap;
-        }
-
-        public Android.Graphics.Bitmap Bitmap { get; }
     }
 
     public class IconFactory : Java.Lang.Object
@@ -47,14 +38,13 @@ namespace Com.Mapbox.Mapboxsdk.Annotations
 
         public Icon FromBitmap(Android.Graphics.Bitmap bitmap)
         {
-            return new Icon(bitmap);
+            return new Icon();
         }
     }
 
     public abstract class BaseMarkerOptions
     {
         public string Title { get; private set; }
-        public string Snippet { get; private set; }
         public LatLng Position { get; private set; }
         public Icon Icon { get; private set; }
 
@@ -66,7 +56,6 @@ namespace Com.Mapbox.Mapboxsdk.Annotations
 
         public BaseMarkerOptions SetSnippet(string snippet)
         {
-            Snippet = snippet;
             return this;
         }
 
@@ -95,8 +84,6 @@ namespace Com.Mapbox.Mapboxsdk.Annotations
     public class PolylineOptions
     {
         public List<LatLng> Points { get; } = new List<LatLng>();
-        public int Color { get; private set; }
-        public float Width { get; private set; }
 
         public PolylineOptions AddAll(System.Collections.IEnumerable points)
         {
@@ -107,13 +94,11 @@ namespace Com.Mapbox.Mapboxsdk.Annotations
 
         public PolylineOptions InvokeColor(int color)
         {
-            Color = color;
             return this;
         }
 
         public PolylineOptions InvokeWidth(float width)
         {
-            Width = width;
             return this;
         }
     }

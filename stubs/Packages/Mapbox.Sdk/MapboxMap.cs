@@ -9,14 +9,10 @@ namespace Com.Mapbox.Mapboxsdk
 {
     public class Mapbox
     {
-        static Mapbox instance;
-
-        public string AccessToken { get; private set; }
+        static readonly Mapbox instance = new Mapbox();
 
         public static Mapbox GetInstance(Android.Content.Context context, string accessToken)
         {
-            instance = instance ?? new Mapbox();
-            instance.AccessToken = accessToken;
             return instance;
         }
     }
@@ -72,12 +68,12 @@ namespace Com.Mapbox.Mapboxsdk.Maps
 
         public Marker AddMarker(BaseMarkerOptions options)
         {
-            return Add(new Marker { Title = options.Title, Snippet = options.Snippet, Position = options.Position, Icon = options.Icon });
+            return Add(new Marker { Title = options.Title, Position = options.Position, Icon = options.Icon });
         }
 
         public Polyline AddPolyline(PolylineOptions options)
         {
-            return Add(new Polyline { Points = options.Points.ToList(), Color = options.Color, Width = options.Width });
+            return Add(new Polyline { Points = options.Points.ToList() });
         }
 
         public void RemoveAnnotation(Annotation annotation)

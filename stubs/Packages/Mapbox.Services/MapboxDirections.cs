@@ -22,20 +22,13 @@ namespace Com.Mapbox.Services.Api.Directions.V5
             this.builder = builder;
         }
 
-        /// <summary>
-        /// The address this call requests.
-        /// </summary>
-        public string RequestUrl
+        string RequestUrl
         {
             get
             {
                 var b = builder;
-                var url = (b.BaseUrl ?? "").TrimEnd('/') + "/directions/v5/mapbox/" + b.Profile + "/" + Coordinates(b.Origin) + ";" + Coordinates(b.Destination) + ".json?access_token=" + Uri.EscapeDataString(b.AccessToken ?? "");
-                if (b.Steps != null)
-                    url += "&steps=" + (b.Steps.Value ? "true" : "false");
-                if (b.Language != null)
-                    url += "&language=" + Uri.EscapeDataString(b.Language);
-                return url;
+                return b.BaseUrl.TrimEnd('/') + "/directions/v5/mapbox/" + b.Profile + "/" + Coordinates(b.Origin) + ";" + Coordinates(b.Destination) + ".json?access_token=" + Uri.EscapeDataString(b.AccessToken)
+                    + "&steps=" + (b.Steps ? "true" : "false") + "&language=" + Uri.EscapeDataString(b.Language);
             }
         }
 
@@ -70,7 +63,7 @@ namespace Com.Mapbox.Services.Api.Directions.V5
         {
             internal string BaseUrl, AccessToken, Profile, Language;
             internal Position Origin, Destination;
-            internal bool? Steps;
+            internal bool Steps;
 
             public Builder SetBaseUrl(string baseUrl)
             {

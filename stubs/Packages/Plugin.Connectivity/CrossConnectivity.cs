@@ -1,5 +1,4 @@
-// Stand-in for Plugin.Connectivity: the network state of the device, connected unless the start
-// or a test says otherwise.
+// Stand-in for Plugin.Connectivity: the network state of the device, which is connected.
 namespace Plugin.Connectivity.Abstractions
 {
     public interface IConnectivity
@@ -17,6 +16,6 @@ namespace Plugin.Connectivity
 
     public class ConnectivityImplementation : Abstractions.IConnectivity
     {
-        public bool IsConnected { get; set; } = true;
+        public bool IsConnected { get; } = true;
     }
 }

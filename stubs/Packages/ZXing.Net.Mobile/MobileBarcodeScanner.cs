@@ -4,11 +4,8 @@ namespace ZXing.Mobile
 {
     public class MobileBarcodeScanner
     {
-        public static Android.App.Application Application { get; private set; }
-
         public static void Initialize(Android.App.Application application)
         {
-            Application = application;
         }
     }
 }

@@ -153,8 +153,5 @@ namespace Org.Altbeacon.Beacon
 
     public class BleNotAvailableException : Exception
     {
-        public BleNotAvailableException(string message) : base(message)
-        {
-        }
     }
 }

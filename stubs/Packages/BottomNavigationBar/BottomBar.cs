@@ -23,11 +23,9 @@ namespace BottomNavigationBar
     {
         public BottomBarTab(int iconResource, string title)
         {
-            IconResource = iconResource;
             Title = title;
         }
 
-        public int IconResource { get; }
         public string Title { get; }
     }
 

@@ -21,7 +21,7 @@ namespace Plugin.Geolocator
 
         public bool IsListening { get; private set; }
 
-        public Task<bool> StartListeningAsync(TimeSpan minTime, double minDistance, bool includeHeading = false)
+        public Task<bool> StartListeningAsync(TimeSpan minTime, double minDistance, bool includeHeading)
         {
             IsListening = true;
             return Task.FromResult(true);
@@ -53,25 +53,21 @@ namespace Plugin.Geolocator.Abstractions
 
         bool IsListening { get; }
 
-        Task<bool> StartListeningAsync(TimeSpan minTime, double minDistance, bool includeHeading = false);
+        Task<bool> StartListeningAsync(TimeSpan minTime, double minDistance, bool includeHeading);
 
         Task<bool> StopListeningAsync();
     }
 
     public class Position
     {
-        public Position()
-        {
-        }
-
         public Position(double latitude, double longitude)
         {
             Latitude = latitude;
             Longitude = longitude;
         }
 
-        public double Latitude { get; set; }
-        public double Longitude { get; set; }
+        public double Latitude { get; }
+        public double Longitude { get; }
     }
 
     public class PositionEventArgs : EventArgs
@@ -91,11 +87,6 @@ namespace Plugin.Geolocator.Abstractions
 
     public class PositionErrorEventArgs : EventArgs
     {
-        public PositionErrorEventArgs(GeolocationError error)
-        {
-            Error = error;
-        }
-
         public GeolocationError Error { get; }
     }
 }

@@ -55,7 +55,7 @@ namespace Plugin.MediaManager
             Position = TimeSpan.FromSeconds(Duration > TimeSpan.Zero ? Math.Min(seconds, Duration.TotalSeconds) : seconds);
             PlayingChanged?.Invoke(this, new PlayingChangedEventArgs(Position, Duration));
             if (Duration > TimeSpan.Zero && Position >= Duration && MediaQueue.Count > 0)
-                MediaFinished?.Invoke(this, new MediaFinishedEventArgs(MediaQueue[0]));
+                MediaFinished?.Invoke(this, new MediaFinishedEventArgs());
             return Task.CompletedTask;
         }
 
@@ -103,9 +103,7 @@ namespace Plugin.MediaManager.Abstractions
 
     public interface IMediaFile
     {
-        MediaFileType Type { get; set; }
-        string Url { get; set; }
-        ResourceAvailability Availability { get; set; }
+        string Url { get; }
     }
 }
 
@@ -146,12 +144,6 @@ namespace Plugin.MediaManager.Abstractions.EventArguments
 {
     public class MediaFinishedEventArgs : EventArgs
     {
-        public MediaFinishedEventArgs(IMediaFile file)
-        {
-            File = file;
-        }
-
-        public IMediaFile File { get; }
     }
 
     public class PlayingChangedEventArgs : EventArgs

@@ -1,7 +1,6 @@
 // Stand-in for Plugin.Permissions: asks for permissions through the permission dialog stand-in,
-// which answers the current activity's OnRequestPermissionsResult (granting unless the start or a
-// test sets DialogGrants to false); the activity passes the answer back here, which completes the
-// request.
+// which grants them in the current activity's OnRequestPermissionsResult; the activity passes the
+// answer back here, which completes the request.
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -47,16 +46,6 @@ namespace Plugin.Permissions
 
         public static PermissionsImplementation Current { get; } = new PermissionsImplementation();
 
-        /// <summary>
-        /// What the user answers in the permission dialog.
-        /// </summary>
-        public bool DialogGrants { get; set; } = true;
-
-        /// <summary>
-        /// How often the app opened its settings page.
-        /// </summary>
-        public int AppSettingsOpened { get; private set; }
-
         public Task<PermissionStatus> CheckPermissionStatusAsync(Permission permission)
         {
             lock (statuses)
@@ -65,20 +54,14 @@ namespace Plugin.Permissions
 
         public Task<Dictionary<Permission, PermissionStatus>> RequestPermissionsAsync(params Permission[] permissions)
         {
-            var activity = Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity;
-            if (activity == null)
-                return Task.FromResult(permissions.Distinct().ToDictionary(p => p, p => PermissionStatus.Unknown));
             var pending = new TaskCompletionSource<Dictionary<Permission, PermissionStatus>>();
             request = pending;
-            var grant = DialogGrants ? Android.Content.PM.Permission.Granted : Android.Content.PM.Permission.Denied;
-            activity.OnRequestPermissionsResult(RequestCode, permissions.Select(p => names[p]).ToArray(), permissions.Select(p => grant).ToArray());
+            Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity.OnRequestPermissionsResult(RequestCode, permissions.Select(p => names[p]).ToArray(), permissions.Select(p => Android.Content.PM.Permission.Granted).ToArray());
             return pending.Task;
         }
 
         public void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults)
         {
-            if (requestCode != RequestCode || request == null)
-                return;
             var results = new Dictionary<Permission, PermissionStatus>();
             lock (statuses)
             {
@@ -95,7 +78,6 @@ namespace Plugin.Permissions
 
         public bool OpenAppSettings()
         {
-            AppSettingsOpened++;
             return true;
         }
     }

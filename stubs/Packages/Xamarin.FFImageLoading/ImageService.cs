@@ -1,6 +1,5 @@
-// Stand-in for FFImageLoading (Xamarin.FFImageLoading): an image loader, plain. Into shows the
-// url, file or bundled image of the task in the ImageViewAsync, which keeps what it shows; it
-// fetches and decodes nothing.
+// Stand-in for FFImageLoading (Xamarin.FFImageLoading): an image loader, plain. It fetches, decodes
+// and shows nothing.
 using System;
 using FFImageLoading.Views;
 using FFImageLoading.Work;
@@ -9,7 +8,7 @@ namespace FFImageLoading
 {
     public interface IImageService
     {
-        TaskParameter LoadUrl(string url, TimeSpan? cacheDuration = null);
+        TaskParameter LoadUrl(string url, TimeSpan? cacheDuration);
 
         TaskParameter LoadFile(string filepath);
 
@@ -20,19 +19,19 @@ namespace FFImageLoading
     {
         public static IImageService Instance { get; } = new ImageService();
 
-        public TaskParameter LoadUrl(string url, TimeSpan? cacheDuration = null)
+        public TaskParameter LoadUrl(string url, TimeSpan? cacheDuration)
         {
-            return new TaskParameter(ImageSource.Url, url);
+            return new TaskParameter();
         }
 
         public TaskParameter LoadFile(string filepath)
         {
-            return new TaskParameter(ImageSource.Filepath, filepath);
+            return new TaskParameter();
         }
 
         public TaskParameter LoadCompiledResource(string resourceName)
         {
-            return new TaskParameter(ImageSource.CompiledResource, resourceName);
+            return new TaskParameter();
         }
     }
 
@@ -40,8 +39,6 @@ namespace FFImageLoading
     {
         public static void Into(this TaskParameter parameters, ImageViewAsync imageView)
         {
-            imageView.Source = parameters.Source;
-            imageView.Path = parameters.Path;
         }
 
         public static void Preload(this TaskParameter parameters)
@@ -54,23 +51,11 @@ namespace FFImageLoading.Work
 {
     public enum ImageSource
     {
-        Url,
-        Filepath,
-        CompiledResource,
         ApplicationBundle
     }
 
     public class TaskParameter
     {
-        public TaskParameter(ImageSource source, string path)
-        {
-            Source = source;
-            Path = path;
-        }
-
-        public ImageSource Source { get; }
-        public string Path { get; }
-
         public TaskParameter DownSample(int width = 0, int height = 0)
         {
             return this;
@@ -90,12 +75,5 @@ namespace FFImageLoading.Views
         public ImageViewAsync(Android.Content.Context context) : base(context)
         {
         }
-
-        public FFImageLoading.Work.ImageSource Source { get; set; }
-
-        /// <summary>
-        /// The url, file path or resource name of the image shown; null while empty.
-        /// </summary>
-        public string Path { get; set; }
     }
 }

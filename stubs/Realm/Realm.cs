@@ -50,8 +50,6 @@ namespace Realms
         /// </summary>
         public T Add<T>(T obj, bool update = false) where T : RealmObject
         {
-            if (obj == null)
-                throw new ArgumentNullException(nameof(obj));
             if (obj.IsManaged)
                 return obj;
             RequireWrite();

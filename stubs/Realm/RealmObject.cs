@@ -2,14 +2,12 @@
 // classes; the accessors of the hand-woven classes keep the values of managed objects.
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
-using Newtonsoft.Json;
 
 namespace Realms
 {
-    public class RealmObject : INotifyPropertyChanged
+    public class RealmObject
     {
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
@@ -23,15 +21,13 @@ namespace Realms
                     f.SetValue(this, Activator.CreateInstance(typeof(List<>).MakeGenericType(f.FieldType.GetGenericArguments())));
         }
 
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        [JsonIgnore]
         public bool IsManaged => Realm != null;
 
-        [JsonIgnore]
         public Realm Realm { get; internal set; }
 
-        protected void RaisePropertyChanged(string propertyName) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
 
         object Get(string name) => values.TryGetValue(name, out var value) ? value : null;
 

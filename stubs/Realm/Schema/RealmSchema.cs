@@ -1,4 +1,5 @@
-// Stand-in for Realm (Realms.Schema.RealmSchema): the list of model classes of the default schema.
+// Stand-in for Realm (Realms.Schema.RealmSchema): the default schema, which the stand-in does not
+// need, as it finds the stored properties by reflection.
 using System;
 using System.Collections.Generic;
 
@@ -6,8 +7,8 @@ namespace Realms.Schema
 {
     public static class RealmSchema
     {
-        internal static readonly List<Type> DefaultTypes = new List<Type>();
-
-        public static void AddDefaultTypes(IEnumerable<Type> types) => DefaultTypes.AddRange(types);
+        public static void AddDefaultTypes(IEnumerable<Type> types)
+        {
+        }
     }
 }

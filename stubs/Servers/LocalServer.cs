@@ -45,7 +45,7 @@ namespace Servers
             Task.Run(Listen);
         }
 
-        public int Port { get; }
+        private int Port { get; }
 
         /// <summary>Host, port and path of the transit service, without the protocol.</summary>
         public string TransitUrl => "127.0.0.1:" + Port + "/transit/";
@@ -149,17 +149,7 @@ namespace Servers
 
         private static string DataFile(string service, string path) => Path.Combine(DataFolder, service, path);
 
-        private static string ContentType(string path)
-        {
-            switch (Path.GetExtension(path))
-            {
-                case ".png": return "image/png";
-                case ".pdf": return "application/pdf";
-                case ".wav": return "audio/wav";
-                case ".html": return "text/html";
-                default: return "application/octet-stream";
-            }
-        }
+        private static string ContentType(string path) => Path.GetExtension(path) == ".png" ? "image/png" : "application/pdf";
 
         /// <summary>Great-circle distance in meters.</summary>
         internal static double Distance(double lat1, double lon1, double lat2, double lon2)

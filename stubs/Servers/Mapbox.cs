@@ -36,7 +36,7 @@ namespace Servers
 
         private static object Step(string type, string instruction, double distance, double duration, double lon, double lat)
         {
-            return new { name = "", distance, duration, mode = "walking", maneuver = new { type, instruction, location = new[] { lon, lat } } };
+            return new { name = "", distance, duration, maneuver = new { type, instruction, location = new[] { lon, lat } } };
         }
     }
 }

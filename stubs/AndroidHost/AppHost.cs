@@ -28,7 +28,7 @@ namespace AndroidHost
     /// <summary>
     /// The app on the stand-in phone, driven as the console drives it: Start, then Run one command at
     /// a time (tap TEXT|ID, longtap TEXT|ID, back, beacon UUID MAJOR MINOR METERS, location LAT LON,
-    /// nfc URL, screen, quit); each returns the printed screen. Stop ends the app and the server.
+    /// nfc URL, screen); each returns the printed screen. Stop ends the app and the server.
     /// </summary>
     public class AppHost
     {
@@ -117,9 +117,6 @@ namespace AndroidHost
                     break;
                 case "screen" when words.Length == 1:
                     break;
-                case "quit" when words.Length == 1:
-                    Stop();
-                    return "";
                 default:
                     return Usage;
             }

@@ -36,7 +36,6 @@ namespace BottomNavigationBar
 
         BottomBar(Activity activity) : base(activity)
         {
-            Orientation = Orientation.Horizontal;
         }
 
         public int CurrentTabPosition { get; private set; }

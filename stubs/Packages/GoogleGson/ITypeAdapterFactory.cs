@@ -6,6 +6,5 @@ namespace GoogleGson
     [Register("com/google/gson/TypeAdapterFactory")]
     public interface ITypeAdapterFactory : IJavaObject
     {
-        TypeAdapter Create(Gson p0, Reflect.TypeToken p1);
     }
 }

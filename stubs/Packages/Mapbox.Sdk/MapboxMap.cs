@@ -25,9 +25,6 @@ namespace Com.Mapbox.Mapboxsdk.Maps
         void OnMapReady(MapboxMap mapboxMap);
     }
 
-    /// <summary>
-    /// The view of a map in a layout; it hands out its map.
-    /// </summary>
     public class MapView : Android.Views.View
     {
         public MapView(Android.Content.Context context) : base(context)

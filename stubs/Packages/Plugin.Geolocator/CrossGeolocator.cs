@@ -33,9 +33,6 @@ namespace Plugin.Geolocator
             return Task.FromResult(true);
         }
 
-        /// <summary>
-        /// The device reports a fix; it reaches the listeners only while listening.
-        /// </summary>
         public void ReportPosition(double latitude, double longitude)
         {
             if (IsListening)

@@ -9,9 +9,6 @@ using Plugin.Settings.Abstractions;
 
 namespace Plugin.Settings
 {
-    /// <summary>
-    /// Gives the settings of the app.
-    /// </summary>
     public static class CrossSettings
     {
         public static ISettings Current { get; } = new SettingsImplementation();

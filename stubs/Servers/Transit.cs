@@ -14,7 +14,7 @@ namespace Servers
         /// </summary>
         internal static string Trip(NameValueCollection query)
         {
-            var start = DateTime.ParseExact(query["date"] + " " + query["time"], new[] { "yyyy-MM-dd HH:mm", "yyyy-MM-dd HH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None);
+            var start = DateTime.ParseExact(query["date"] + " " + query["time"], "yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture, DateTimeStyles.None);
             object origin, destination;
             string type;
             int meters = 0;

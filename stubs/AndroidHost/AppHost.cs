@@ -28,7 +28,7 @@ namespace AndroidHost
     /// <summary>
     /// The app on the stand-in phone, driven as the console drives it: Start, then Run one command at
     /// a time (tap TEXT|ID, longtap TEXT|ID, back, beacon UUID MAJOR MINOR METERS, location LAT LON,
-    /// nfc URL, screen, quit); each returns the printed screen. Stop ends the app and the server.
+    /// nfc URL, screen); each returns the printed screen. Stop ends the app and the server.
     /// </summary>
     public class AppHost
     {
@@ -88,7 +88,7 @@ namespace AndroidHost
                 case "tap":
                 case "longtap":
                     var alert = Dialogs.Alerts.LastOrDefault();
-                    if (alert != null && rest == (alert.OkText ?? "OK"))
+                    if (alert != null && rest == alert.OkText)
                     {
                         lock (Dialogs.Alerts)
                             Dialogs.Alerts.Remove(alert);
@@ -117,9 +117,6 @@ namespace AndroidHost
                     break;
                 case "screen" when words.Length == 1:
                     break;
-                case "quit" when words.Length == 1:
-                    Stop();
-                    return "";
                 default:
                     return Usage;
             }
@@ -145,7 +142,7 @@ namespace AndroidHost
                 screen.AppendLine("loading: " + Dialogs.LoadingTitle);
             lock (Dialogs.Alerts)
                 foreach (var alert in Dialogs.Alerts)
-                    screen.AppendLine("alert: " + alert.Title + ": " + alert.Message + " [" + (alert.OkText ?? "OK") + "]");
+                    screen.AppendLine("alert: " + alert.Title + ": " + alert.Message + " [" + alert.OkText + "]");
             foreach (var notification in Device.Notifications)
                 screen.AppendLine("notification " + notification.Key + ": " + notification.Value.Extras.GetString(Notification.ExtraTitle) + ": " + notification.Value.Extras.GetString(Notification.ExtraText));
             foreach (var intent in Device.SentIntents.Skip(sentShown))

@@ -149,7 +149,16 @@ namespace Servers
 
         private static string DataFile(string service, string path) => Path.Combine(DataFolder, service, path);
 
-        private static string ContentType(string path) => Path.GetExtension(path) == ".png" ? "image/png" : "application/pdf";
+        private static string ContentType(string path)
+        {
+            switch (Path.GetExtension(path))
+            {
+                case ".png": return "image/png";
+                case ".pdf": return "application/pdf";
+                case ".wav": return "audio/wav";
+                default: return "text/html";
+            }
+        }
 
         /// <summary>Great-circle distance in meters.</summary>
         internal static double Distance(double lat1, double lon1, double lat2, double lon2)

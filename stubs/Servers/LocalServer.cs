@@ -45,7 +45,7 @@ namespace Servers
             Task.Run(Listen);
         }
 
-        public int Port { get; }
+        private int Port { get; }
 
         /// <summary>Host, port and path of the transit service, without the protocol.</summary>
         public string TransitUrl => "127.0.0.1:" + Port + "/transit/";
@@ -156,8 +156,7 @@ namespace Servers
                 case ".png": return "image/png";
                 case ".pdf": return "application/pdf";
                 case ".wav": return "audio/wav";
-                case ".html": return "text/html";
-                default: return "application/octet-stream";
+                default: return "text/html";
             }
         }
 

@@ -23,11 +23,9 @@ namespace BottomNavigationBar
     {
         public BottomBarTab(int iconResource, string title)
         {
-            IconResource = iconResource;
             Title = title;
         }
 
-        public int IconResource { get; }
         public string Title { get; }
     }
 
@@ -38,7 +36,6 @@ namespace BottomNavigationBar
 
         BottomBar(Activity activity) : base(activity)
         {
-            Orientation = Orientation.Horizontal;
         }
 
         public int CurrentTabPosition { get; private set; }

@@ -1,5 +1,5 @@
 // Stand-in for Android (Mono.Android): JavaTypeParametersAttribute, the Java generic parameters of a
-// bound type, constructed as the binding parts write it (with Java names or with types).
+// bound type, constructed as the binding parts write it (with Java names).
 using System;
 
 namespace Java.Interop
@@ -8,10 +8,6 @@ namespace Java.Interop
     public sealed class JavaTypeParametersAttribute : Attribute
     {
         public JavaTypeParametersAttribute(string[] typeParameters)
-        {
-        }
-
-        public JavaTypeParametersAttribute(Type[] typeParameters)
         {
         }
     }

@@ -6,7 +6,7 @@ using Android.Runtime;
 
 namespace Java.Lang
 {
-    public class Object : IJavaObject, Java.Interop.IJavaPeerable
+    public class Object : IJavaObject
     {
         IntPtr handle;
 

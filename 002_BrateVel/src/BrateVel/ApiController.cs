@@ -293,15 +293,13 @@ namespace BrateVel
             {
             }
 
-            // Both branches return true, so this method reports true whether or not the style
-            // request succeeded or threw.
             if (style != null)
             {
                 var message = style.Message;
                 return true;
             }
 
-            return true;
+            return false;
         }
 
         /// <summary>

@@ -374,7 +374,7 @@ namespace Indoor
  
             foreach (var node in Nodes)
             {
-                double rad = ValsaNor.GPSHelper.HaversineDistance(lon, lat, node.Latitude, node.Longitude);
+                double rad = ValsaNor.GPSHelper.HaversineDistance(lat, lon, node.Longitude, node.Latitude);
  
                 if (currentNode==null)
                 {

@@ -114,6 +114,16 @@ namespace BrateVel.Tests.Api
         }
 
         [Fact]
+        public async Task MapboxStyleIsCheckedTrueOnlyWhenItCameBack()
+        {
+            var api = new ApiController();
+            Assert.True(await api.CheckMapboxStyle(""));
+
+            GlobalSettings.MapboxKey = "";
+            Assert.False(await api.CheckMapboxStyle(""));
+        }
+
+        [Fact]
         public async Task DatasetIsReturnedWholeAndStoredWithPathsAndTargetsOnly()
         {
             var api = new global::Indoor.ApiController(DatasetId, GlobalSettings.MapboxKey);

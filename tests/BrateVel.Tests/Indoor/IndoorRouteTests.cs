@@ -59,11 +59,12 @@ namespace BrateVel.Tests.Indoor
         [Fact]
         public void NearestNodeBearingAngleWindowAndDistance()
         {
-            var museum = new Node("museum", 13.40, 52.50, 0, 1, "");
-            var shop = new Node("shop", 13.41, 52.51, 0, 1, "");
+            // 0.008° north is 890 m, 0.01° east at 52.5° is 676 m.
+            var museum = new Node("museum", 13.40, 52.508, 0, 1, "");
+            var shop = new Node("shop", 13.41, 52.50, 0, 1, "");
             IDN.SetDijkstra(new List<Node> { museum, shop }, new List<Edge>());
-            Assert.Same(shop, IDN.GetNearestNode(52.509, 13.409));
-            Assert.Same(museum, IDN.GetNearestNode(52.501, 13.401));
+            Assert.Same(shop, IDN.GetNearestNode(52.50, 13.40));
+            Assert.Same(museum, IDN.GetNearestNode(52.507, 13.40));
             Assert.Null(IDN.GetNodeByName("hall"));
 
             Assert.Equal(90, IDN.DegreeBearing(0, 0, 0, 1), 6);

@@ -69,12 +69,21 @@ namespace BrateVel.Tests.Map
             Jump("52.515 13.404");
             Assert.True(Device.RunUntil(() => Lines(host.Screen(), "  line").Length == 2));
             screen = host.Screen();
-            Assert.Equal(new[] { "  line: 3 points", "  line: 5 points" }, Lines(screen, "  line"));
-            Assert.Equal(new[] { "- Gehen Sie Richtung Norden 293 Meter", "- Sie haben Ihr Ziel erreicht 0 Meter", "- In 18 Metern halb links abbiegen.", "- In 13 Meter haben Sie ihr Ziel erreicht." }, Lines(screen, "- "));
+            Assert.Equal(new[] { "  line: 1 points", "  line: 2 points" }, Lines(screen, "  line"));
+            Assert.Equal(new[] { "- Gehen Sie Richtung Westen 286 Meter", "- Sie haben Ihr Ziel erreicht 0 Meter" }, Lines(screen, "- "));
 
             screen = Jump("53.55 9.99");
             Assert.Empty(Lines(screen, "  line"));
             Assert.EndsWith("alert: Achtung: Ihr Ziel befindet sich zu weit entfernt. [Ok]\n", screen);
+        }
+
+        [Fact]
+        public void MapboxRouteIsDrawnAtItsManeuverLocations()
+        {
+            var map = Settings.MapFragment.View.FindViewById<MapView>(Resource.Id.mapView).Map;
+            var routes = System.Threading.Tasks.Task.Run(() => new ApiController().GetDirection("52.5168", "13.4008", "52.5185", "13.4087")).Result.Routes;
+            ContentHelper.DrawRoutes(routes, map);
+            Assert.Equal(new[] { (52.5185, 13.4087), (52.5168, 13.4008) }, map.Annotations.OfType<Polyline>().Single().Points.Select(p => (p.Latitude, p.Longitude)));
         }
     }
 

@@ -345,8 +345,7 @@ namespace BrateVel.Droid
                         {
                             foreach (var step in leg.Steps)
                             {
-                                // The pair is read as latitude first, then longitude.
-                                points.Add(new LatLng(step.Maneuver.Location.First(), step.Maneuver.Location.Last()));
+                                points.Add(new LatLng(step.Maneuver.Location.Last(), step.Maneuver.Location.First()));
                                 items.Add(step.Name);
                                 instructions.Add(step.Maneuver.Instruction + " " + step.Distance + " Meter");
                             }

@@ -53,5 +53,20 @@ namespace BrateVel.Tests.Indoor
             Assert.Equal(new[] { "uuid-entrance", "hall", "uuid-gallery" }, IDN.Path.Select(n => n.Name));
             Assert.EndsWith("haben Sie ihr Ziel erreicht.", IDN.Route.Last().Text);
         }
+
+        [Fact]
+        public void BentPathIsRoutedAlongItsSegments()
+        {
+            var dataset = new Datasets { Id = "corridor" };
+            dataset.Features.Add(Target("entrance", "uuid-entrance", 13.4, 52.5));
+            dataset.Features.Add(Target("gallery", "uuid-gallery", 13.4008, 52.5005));
+            dataset.Features.Add(Path("entrance", "gallery", 13.4, 52.5, 13.4, 52.5005, 13.4008, 52.5005));
+
+            NavigationService.SetDijkstra(dataset);
+            IDN.CalculateRoute(IDN.GetNodeByName("uuid-entrance"), IDN.GetNodeByName("uuid-gallery"));
+
+            Assert.Equal(new[] { "uuid-entrance", "entrance-gallery-1", "uuid-gallery" }, IDN.Path.Select(n => n.Name));
+            Assert.Equal(new[] { "In 56 Metern rechts abbiegen.", "In 54 Meter haben Sie ihr Ziel erreicht." }, IDN.Route.Select(r => r.Text));
+        }
     }
 }

@@ -7,6 +7,7 @@ using AndroidHost;
 using BrateVel.Droid;
 using Com.Mapbox.Mapboxsdk.Annotations;
 using Com.Mapbox.Mapboxsdk.Maps;
+using Indoor;
 using Xunit;
 
 namespace BrateVel.Tests.Map
@@ -75,6 +76,28 @@ namespace BrateVel.Tests.Map
             screen = Jump("53.55 9.99");
             Assert.Empty(Lines(screen, "  line"));
             Assert.EndsWith("alert: Achtung: Ihr Ziel befindet sich zu weit entfernt. [Ok]\n", screen);
+        }
+
+        [Fact]
+        public void RestartWithoutUpdateHasTheCategoryIconsAndTheIndoorRoute()
+        {
+            // A new process starts without icons and indoor graph; here they are static and outlive
+            // Start, so they are emptied as a new process has them.
+            Settings.Icons = null;
+            Settings.IconsBig = null;
+            IDN.Nodes = null;
+            IDN.Edges = null;
+            host.Start(home);
+
+            var markers = Settings.MapFragment.View.FindViewById<MapView>(Resource.Id.mapView).Map.Annotations.OfType<Marker>();
+            Assert.Equal(3, markers.Count());
+            Assert.All(markers, m => Assert.Contains(m.Icon, Settings.Icons.Values));
+            host.Run("location 52.5169 13.4006");
+            host.Run("tap In der Nähe");
+            host.Run("beacon E5075A5C-AF20-4496-9501-7F449091A4EC 1 1 50");
+            var screen = host.Run("tap ImageMap");
+            Assert.Equal(new[] { "  line: 3 points" }, Lines(screen, "  line"));
+            Assert.Equal(new[] { "- In 18 Metern halb rechts abbiegen.", "- In 13 Meter haben Sie ihr Ziel erreicht." }, Lines(screen, "- "));
         }
     }
 

@@ -10,8 +10,9 @@ namespace Indoor.Services
     {
         /// <summary>
         /// Each indoor-target becomes a node named by its mt-uuid; each indoor-path joins the nodes
-        /// its origin and destination name with an edge each way. A path end names a target by its
-        /// mt-target-name or mt-uuid; any other name is a node at that end of the line.
+        /// its origin and destination name along its line: every segment is an edge each way, and
+        /// each inner position a node named origin-destination-index. A path end names a target by
+        /// its mt-target-name or mt-uuid; any other name is a node at that end of the line.
         /// </summary>
         public static void SetDijkstra(Datasets dataset)
         {
@@ -28,10 +29,16 @@ namespace Indoor.Services
             var edges = new List<Edge>();
             foreach (var path in dataset.Features.Where(f => f.Properties?.MtType == "indoor-path"))
             {
-                var origin = GetNode(nodes, path.Properties.Origin, path.Geometry.RawCoordinates.First());
-                var destination = GetNode(nodes, path.Properties.Destination, path.Geometry.RawCoordinates.Last());
-                edges.Add(new Edge(origin, destination));
-                edges.Add(new Edge(destination, origin));
+                var line = path.Geometry.RawCoordinates;
+                var origin = GetNode(nodes, path.Properties.Origin, line.First());
+                for (var i = 1; i < line.Count; i++)
+                {
+                    var name = i == line.Count - 1 ? path.Properties.Destination : path.Properties.Origin + "-" + path.Properties.Destination + "-" + i;
+                    var destination = GetNode(nodes, name, line[i]);
+                    edges.Add(new Edge(origin, destination));
+                    edges.Add(new Edge(destination, origin));
+                    origin = destination;
+                }
             }
 
             IDN.SetDijkstra(nodes.Values.Distinct().ToList(), edges);

@@ -65,8 +65,14 @@ namespace BrateVel.Droid.Fragments
             return view;
         }
 
-        public void OnMapReady(MapboxMap mapboxMap)
+        /// <summary>
+        /// On the app's start the icons and the indoor graph are loaded from the offline content
+        /// first, so the markers carry their category icons and indoor routes are planned.
+        /// </summary>
+        public async void OnMapReady(MapboxMap mapboxMap)
         {
+            if (Settings.Icons == null)
+                await OfflineManager.LoadStoredData();
             map = mapboxMap;
             ContentHelper.ClearMap(map);
             ZoomToPoi();

@@ -27,12 +27,14 @@ namespace AndroidHost
 {
     /// <summary>
     /// The app on the stand-in phone, driven as the console drives it: Start, then Run one command at
-    /// a time (tap TEXT|ID, longtap TEXT|ID, back, beacon UUID MAJOR MINOR METERS, location LAT LON,
-    /// nfc URL, screen); each returns the printed screen. Stop ends the app and the server.
+    /// a time (tap TEXT|ID [N], longtap TEXT|ID [N], seek TEXT|ID SECONDS, swipe left|right, up, back,
+    /// beacon UUID MAJOR MINOR METERS, location LAT LON, nfc URL, screen); each returns the printed
+    /// screen. After each command but beacon, the scanner runs one cycle that sees no beacon. Stop
+    /// ends the app and the server.
     /// </summary>
     public class AppHost
     {
-        const string Usage = "commands: tap TEXT|ID, longtap TEXT|ID, back, beacon UUID MAJOR MINOR METERS, location LAT LON, nfc URL, screen, quit\n";
+        const string Usage = "commands: tap TEXT|ID [N], longtap TEXT|ID [N], seek TEXT|ID SECONDS, swipe left|right, up, back, beacon UUID MAJOR MINOR METERS, location LAT LON, nfc URL, screen, quit\n";
 
         static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
 
@@ -95,6 +97,8 @@ namespace AndroidHost
                         break;
                     }
                     var view = Device.Find(rest);
+                    if (view == null && words.Length > 2 && int.TryParse(words[^1], out var nth))
+                        view = Device.Find(string.Join(" ", words[1..^1]), nth);
                     if (view == null)
                         return "not on the screen: " + rest + "\n";
                     if (words[0] == "tap")
@@ -104,6 +108,19 @@ namespace AndroidHost
                     break;
                 case "back" when words.Length == 1:
                     Device.Back();
+                    break;
+                case "up" when words.Length == 1:
+                    Device.Up();
+                    break;
+                case "swipe" when rest == "left" || rest == "right":
+                    if (!Device.Swipe(rest == "left"))
+                        return "no pager on the screen\n";
+                    break;
+                case "seek" when words.Length > 2 && int.TryParse(words[^1], out var seconds):
+                    var bar = Device.Find(string.Join(" ", words[1..^1])) as SeekBar;
+                    if (bar == null)
+                        return "no seek bar on the screen: " + string.Join(" ", words[1..^1]) + "\n";
+                    Device.Seek(bar, seconds);
                     break;
                 case "beacon" when words.Length == 5 && !numbers.Skip(1).Any(double.IsNaN):
                     BeaconManager.GetInstanceForApplication(Device.Application).ReportSighting(words[1], (int)numbers[1], (int)numbers[2], numbers[3]);
@@ -121,6 +138,11 @@ namespace AndroidHost
                     return Usage;
             }
             Settle();
+            if (words[0] != "beacon")
+            {
+                BeaconManager.GetInstanceForApplication(Device.Application).ReportNothing();
+                Device.Pump();
+            }
             return Screen();
         }
 

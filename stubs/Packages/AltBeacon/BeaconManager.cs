@@ -3,6 +3,8 @@
 // command) is one scan cycle: it is recognised only by a parser for iBeacon frames (matcher 0215);
 // then every monitored region unseen for RegionExitPeriod is left and one that matches is entered
 // (each telling its notifier), and every range notifier gets the beacons of each ranged region.
+// ReportNothing is a cycle that sees no beacon; the start runs one after each of its other
+// commands, as a phone's scanner runs all the time.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -96,7 +98,16 @@ namespace Org.Altbeacon.Beacon
         {
             if (!BeaconParsers.Any(p => p.MatchingBeaconTypeCode == IBeaconTypeCode))
                 return;
-            var beacon = new Beacon(Identifier.Parse(uuid), Identifier.Parse(major.ToString()), Identifier.Parse(minor.ToString()), distance);
+            Cycle(new Beacon(Identifier.Parse(uuid), Identifier.Parse(major.ToString()), Identifier.Parse(minor.ToString()), distance));
+        }
+
+        /// <summary>
+        /// One scan cycle in which the scanner sees no beacon.
+        /// </summary>
+        public void ReportNothing() => Cycle(null);
+
+        void Cycle(Beacon beacon)
+        {
             var now = DateTime.Now;
             MonitoredRegion[] monitored;
             lock (monitoredRegions)
@@ -109,7 +120,7 @@ namespace Org.Altbeacon.Beacon
                     m.Notifier.DidDetermineStateForRegion(0, m.Region);
                     m.Notifier.DidExitRegion(m.Region);
                 }
-                if (!m.Region.MatchesBeacon(beacon))
+                if (beacon == null || !m.Region.MatchesBeacon(beacon))
                     continue;
                 m.LastSeen = now;
                 if (m.Inside)
@@ -126,7 +137,7 @@ namespace Org.Altbeacon.Beacon
                 notifiers = rangeNotifiers.ToArray();
             foreach (var region in regions)
             {
-                ICollection<Beacon> beacons = region.MatchesBeacon(beacon) ? new List<Beacon> { beacon } : new List<Beacon>();
+                ICollection<Beacon> beacons = beacon != null && region.MatchesBeacon(beacon) ? new List<Beacon> { beacon } : new List<Beacon>();
                 foreach (var notifier in notifiers)
                     notifier.DidRangeBeaconsInRegion(beacons, region);
             }

@@ -1,9 +1,13 @@
 // Stand-in for Plugin.MediaManager: a media player stand-in with a queue. PlayPause, Stop and
 // SeekTo change its status and position and raise StatusChanged, PlayingChanged and (on reaching
-// the end of the file) MediaFinished. It plays no sound; the start or a test sets the Duration of
-// the loaded file.
+// the end of the file) MediaFinished. It plays no sound; it takes the Duration of the queued file
+// (a url or a local path) from the file's WAV header when playing starts or on a seek.
 using System;
 using System.Collections.ObjectModel;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Text;
 using System.Threading.Tasks;
 using Plugin.MediaManager.Abstractions;
 using Plugin.MediaManager.Abstractions.Enums;
@@ -18,6 +22,9 @@ namespace Plugin.MediaManager
 
     public class MediaManagerImplementation : IMediaManager, IAudioPlayer, IPlaybackController
     {
+        static readonly HttpClient Http = new HttpClient();
+        string loaded;
+
         public event EventHandler<PlayingChangedEventArgs> PlayingChanged;
         public event EventHandler<StatusChangedEventArgs> StatusChanged;
         public event EventHandler<MediaFinishedEventArgs> MediaFinished;
@@ -32,14 +39,17 @@ namespace Plugin.MediaManager
         /// <summary>
         /// Length of the file being played; zero while unknown.
         /// </summary>
-        public TimeSpan Duration { get; set; }
+        public TimeSpan Duration { get; private set; }
 
         public Task PlayPause()
         {
             if (Status == MediaPlayerStatus.Playing)
                 SetStatus(MediaPlayerStatus.Paused);
             else if (MediaQueue.Count > 0)
+            {
+                Load();
                 SetStatus(MediaPlayerStatus.Playing);
+            }
             return Task.CompletedTask;
         }
 
@@ -52,11 +62,35 @@ namespace Plugin.MediaManager
 
         public Task SeekTo(double seconds)
         {
+            Load();
             Position = TimeSpan.FromSeconds(Duration > TimeSpan.Zero ? Math.Min(seconds, Duration.TotalSeconds) : seconds);
             PlayingChanged?.Invoke(this, new PlayingChangedEventArgs(Position, Duration));
             if (Duration > TimeSpan.Zero && Position >= Duration && MediaQueue.Count > 0)
                 MediaFinished?.Invoke(this, new MediaFinishedEventArgs());
             return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Reads the length of the queued file, once per file: the data chunk's size over the byte
+        /// rate of the fmt chunk.
+        /// </summary>
+        void Load()
+        {
+            var url = MediaQueue.FirstOrDefault()?.Url;
+            if (url == null || url == loaded)
+                return;
+            loaded = url;
+            var uri = new Uri(url);
+            var wav = uri.IsFile ? File.ReadAllBytes(uri.LocalPath) : Http.GetByteArrayAsync(uri).GetAwaiter().GetResult();
+            var byteRate = 0;
+            for (var at = 12; at + 8 <= wav.Length; at += 8 + BitConverter.ToInt32(wav, at + 4))
+            {
+                var chunk = Encoding.ASCII.GetString(wav, at, 4);
+                if (chunk == "fmt ")
+                    byteRate = BitConverter.ToInt32(wav, at + 16);
+                else if (chunk == "data")
+                    Duration = TimeSpan.FromSeconds((double)BitConverter.ToInt32(wav, at + 4) / byteRate);
+            }
         }
 
         void SetStatus(MediaPlayerStatus status)

@@ -157,9 +157,9 @@ namespace BrateVel.Tests.Map
 
                 var tutorial = (TutorialActivity)Device.Foreground;
                 Assert.Equal(3, tutorial.mPager.ChildCount);
-                tutorial.mPager.CurrentItem = 2;
+                Assert.EndsWith("==\nIn der Nähe listet auf, was Beacons in Ihrer Nähe finden.\n", host.Run("swipe left"));
+                Assert.EndsWith("==\nIn den Einstellungen wählen Sie die Sprache und Ihre bevorzugten Inhalte.\n", host.Run("swipe left"));
                 Assert.Equal(2, ((CirclePageIndicator)tutorial.mIndicator).CurrentPage);
-                Assert.EndsWith("==\nIn den Einstellungen wählen Sie die Sprache und Ihre bevorzugten Inhalte.\n", host.Run("screen"));
 
                 Assert.StartsWith("== MainActivity: Karte ==", host.Run("back"));
                 Assert.Single(Device.Activities);

@@ -88,6 +88,22 @@ namespace BrateVel.Tests.Nearby
         }
 
         [Fact]
+        public void FirstSightingWithAnotherScreenInFrontKeepsThatScreen()
+        {
+            host.Run("longtap Inhalte aktualisieren");
+            host.Run("tap Beacons");
+            Assert.StartsWith("== BeaconActivity: Beacon ==\n- 1.2   Meters: 1.5   ", Beacon(1, 2, 1.5));
+            Assert.Equal(3, Device.Activities.Count);
+        }
+
+        [Fact]
+        public void NearbyOpenedAfterASightingListsItAndThePoisWithTheNextEmptyScanCycle()
+        {
+            Beacon(1, 2, 1.5);
+            Assert.Equal(new[] { "Galerie", "Stadtmuseum", "Rathaus", "Café am Markt" }, Rows(host.Run("tap In der Nähe")));
+        }
+
+        [Fact]
         public void NearbyListsBeaconsInRangeThenPoisAndOpensThemOrShowsThemOnTheMap()
         {
             host.Run("tap In der Nähe");
@@ -128,14 +144,12 @@ namespace BrateVel.Tests.Nearby
             var player = (MediaManagerImplementation)CrossMediaManager.Current;
             Assert.Equal(GlobalSettings.BrateVelUrl + "/uploads/audio/galerie.wav", player.MediaQueue.Single().Url);
             Assert.Contains("[x] \n", host.Run("tap PlayButton"));
-            player.Duration = TimeSpan.FromSeconds(125);
-            player.PlaybackController.SeekTo(65);
-            Assert.Contains("[x] \n01:05\n02:05\n", host.Run("screen"));
+            Assert.Contains("[x] \n00:02\n00:05\n", host.Run("seek recordingProgress 2"));
             var seekBar = (Android.Widget.SeekBar)Device.Find("recordingProgress");
-            Assert.Equal((65, 125), (seekBar.Progress, seekBar.Max));
-            Assert.Contains("[ ] \n01:05\n02:05\n", host.Run("tap PlayButton"));
-            player.PlaybackController.SeekTo(125);
-            Assert.Contains("[ ] \n00:00\n00:00\n", host.Run("screen"));
+            Assert.Equal((2, 5), (seekBar.Progress, seekBar.Max));
+            Assert.Contains("[ ] \n00:02\n00:05\n", host.Run("tap PlayButton"));
+            host.Run("tap PlayButton");
+            Assert.Contains("[ ] \n00:00\n00:00\n", host.Run("seek recordingProgress 5"));
 
             Assert.StartsWith("== ContentActivity: Galerie ==", Open(typeof(ContentActivity), "ContentNodeUUID", "unknown"));
             Assert.Equal(4, Device.Activities.Count);

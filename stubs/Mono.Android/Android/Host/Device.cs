@@ -94,6 +94,37 @@ namespace Android.Host
             Pump();
         }
 
+        /// <summary>Taps the Up (home) button of the toolbar: the foreground activity gets the Home item.</summary>
+        public static void Up()
+        {
+            Foreground?.OnOptionsItemSelected(new MenuItem(Android.Resource.Id.Home));
+            Pump();
+        }
+
+        /// <summary>
+        /// Swipes the first shown ViewPager of the foreground activity one page, as a finger does: left
+        /// shows the next page, right the one before; past the first or last page nothing moves. False
+        /// when no pager is shown.
+        /// </summary>
+        public static bool Swipe(bool left)
+        {
+            var pager = Walk(Foreground?.Window.DecorView).OfType<Support.V4.View.ViewPager>().FirstOrDefault();
+            if (pager == null)
+                return false;
+            var page = pager.CurrentItem + (left ? 1 : -1);
+            if (page >= 0 && page < pager.ChildCount)
+                pager.CurrentItem = page;
+            Pump();
+            return true;
+        }
+
+        /// <summary>Drags the seek bar's thumb to this progress: ProgressChanged with FromUser, as a user's drag.</summary>
+        public static void Seek(SeekBar bar, int progress)
+        {
+            bar.SetProgress(progress, true);
+            Pump();
+        }
+
         /// <summary>Taps the view as a touch does: the nearest of it and its ancestors that is a button or has a click handler gets it.</summary>
         public static void Tap(View view)
         {
@@ -139,11 +170,11 @@ namespace Android.Host
                         yield return view;
         }
 
-        /// <summary>The first shown view of the foreground activity with this text or id name; a switch without text goes by its label, the text just before it.</summary>
-        public static View Find(string textOrId)
+        /// <summary>The nth (from 1) shown view of the foreground activity with this text or id name; a switch without text goes by its label, the text just before it.</summary>
+        public static View Find(string textOrId, int nth = 1)
         {
             var views = Walk(Foreground?.Window.DecorView).ToList();
-            var i = views.FindIndex(v => (v as TextView)?.Text == textOrId || (v.Id != 0 && Resources.Shared.EntryName(v.Id) == textOrId));
+            var i = Enumerable.Range(0, views.Count).Where(k => (views[k] as TextView)?.Text == textOrId || (views[k].Id != 0 && Resources.Shared.EntryName(views[k].Id) == textOrId)).Skip(nth - 1).DefaultIfEmpty(-1).First();
             return i < 0 ? null : i + 1 < views.Count && views[i + 1] is CompoundButton next && string.IsNullOrEmpty(next.Text) ? next : views[i];
         }
 
@@ -208,6 +239,9 @@ namespace Android.Host
                 SentIntents.Add(intent);
                 return;
             }
+            // With the app's task open, NewTask brings that task to the front as it was and starts nothing.
+            if (intent.Flags.HasFlag(ActivityFlags.NewTask) && stack.Count > 0)
+                return;
             var top = Foreground;
             if (top?.GetType() == type && (intent.Flags.HasFlag(ActivityFlags.SingleTop) || type.GetCustomAttribute<ActivityAttribute>()?.LaunchMode == LaunchMode.SingleTop))
             {

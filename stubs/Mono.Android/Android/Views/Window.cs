@@ -66,6 +66,16 @@ namespace Android.Views
         int ItemId { get; }
     }
 
+    sealed class MenuItem : Java.Lang.Object, IMenuItem
+    {
+        public MenuItem(int itemId)
+        {
+            ItemId = itemId;
+        }
+
+        public int ItemId { get; }
+    }
+
     public enum Keycode
     {
         Back = 4,

@@ -30,19 +30,22 @@ namespace Android.Widget
         public int Progress
         {
             get => progress;
-            set
-            {
-                value = Math.Clamp(value, 0, Max);
-                if (value == progress)
-                    return;
-                progress = value;
-                OnProgressChanged();
-            }
+            set => SetProgress(value, false);
         }
 
         public int SecondaryProgress { get; set; }
 
-        internal virtual void OnProgressChanged()
+        /// <summary>Sets the progress, by the code or (fromUser) by a user's drag.</summary>
+        internal void SetProgress(int value, bool fromUser)
+        {
+            value = Math.Clamp(value, 0, Max);
+            if (value == progress)
+                return;
+            progress = value;
+            OnProgressChanged(fromUser);
+        }
+
+        internal virtual void OnProgressChanged(bool fromUser)
         {
         }
     }
@@ -53,10 +56,10 @@ namespace Android.Widget
         {
         }
 
-        /// <summary>Raised when Progress changes; set by the code, so FromUser is false.</summary>
+        /// <summary>Raised when Progress changes; FromUser only for a user's drag (Android.Host.Device.Seek).</summary>
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
 
-        internal override void OnProgressChanged() => ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(Progress, false));
+        internal override void OnProgressChanged(bool fromUser) => ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(Progress, fromUser));
 
         public class ProgressChangedEventArgs : EventArgs
         {

@@ -69,9 +69,9 @@ namespace BrateVel.Tests.Nearby
             Assert.Equal(new[] { 1 }, tracked.Select(b => b.Minor));
 
             tracked.ForEach(b => b.LastScan = b.LastScan.AddSeconds(-101));
-            Beacon(9, 9, 1);
+            host.Run("screen");
             Assert.Empty(tracked);
-            Assert.Equal(6, raised);
+            Assert.Equal(7, raised);
         }
 
         [Fact]
@@ -97,10 +97,15 @@ namespace BrateVel.Tests.Nearby
         }
 
         [Fact]
-        public void NearbyOpenedAfterASightingListsItAndThePoisWithTheNextEmptyScanCycle()
+        public void NearbyListsThePoisAfterAnUpdateWithNoBeaconInSight()
         {
-            Beacon(1, 2, 1.5);
-            Assert.Equal(new[] { "Galerie", "Stadtmuseum", "Rathaus", "Café am Markt" }, Rows(host.Run("tap In der Nähe")));
+            // The realms are the process's; emptied, the Nearby list starts empty as on a first start.
+            var realm = ValsaNor.Manager.GetRealm("de");
+            realm.Write(() => realm.RemoveAll());
+            host.Start(Directory.CreateTempSubdirectory().FullName);
+            host.Run("tap Einstellungen");
+            host.Run("tap Inhalte aktualisieren");
+            Assert.Equal(new[] { "Stadtmuseum", "Rathaus", "Café am Markt" }, Rows(host.Run("tap In der Nähe")));
         }
 
         [Fact]

@@ -528,9 +528,6 @@ namespace BrateVel.Droid
 
         private void RangingBeaconsInRegion(object sender, RangeEventArgs e)
         {
-            // A ranging pass with no beacons skips both the update and the pruning, so stale
-            // entries stay until a pass sees some beacon.
-            if (e.Beacons.Count > 0)
             {
 
                 try
@@ -615,9 +612,6 @@ namespace BrateVel.Droid
                 }
             }
 
-            // Listeners are told only when at least one beacon is still tracked. When the list
-            // empties, no event reports that.
-            if (IBeacons.Count() > 0)
             {
 
                 var bca = new RangeBeaconsEventArgs();

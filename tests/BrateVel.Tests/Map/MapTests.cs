@@ -78,8 +78,8 @@ namespace BrateVel.Tests.Map
         public void MapboxRouteIsDrawnAtItsManeuverLocations()
         {
             var map = Settings.MapFragment.View.FindViewById<MapView>(Resource.Id.mapView).Map;
-            var routes = System.Threading.Tasks.Task.Run(() => new ApiController().GetDirection("52.5168", "13.4008", "52.5185", "13.4087")).Result.Routes;
-            ContentHelper.DrawRoutes(routes, map);
+            new ApiController().GetDirection("52.5168", "13.4008", "52.5185", "13.4087").ContinueWith(direction => ContentHelper.DrawRoutes(direction.Result.Routes, map));
+            Assert.True(Device.RunUntil(() => map.Annotations.OfType<Polyline>().Any()));
             Assert.Equal(new[] { (52.5185, 13.4087), (52.5168, 13.4008) }, map.Annotations.OfType<Polyline>().Single().Points.Select(p => (p.Latitude, p.Longitude)));
         }
 

@@ -1,10 +1,9 @@
 // Stand-in for Plugin.MediaManager: a media player stand-in with a queue. PlayPause, Stop and
 // SeekTo change its status and position and raise StatusChanged, PlayingChanged and (on reaching
 // the end of the file) MediaFinished. It plays no sound; it takes the Duration of the queued file
-// (a url or a local path) from the file's WAV header when playing starts or on a seek.
+// from its WAV header, fetched from its url when playing starts or on a seek.
 using System;
 using System.Collections.ObjectModel;
-using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Text;
@@ -80,8 +79,7 @@ namespace Plugin.MediaManager
             if (url == null || url == loaded)
                 return;
             loaded = url;
-            var uri = new Uri(url);
-            var wav = uri.IsFile ? File.ReadAllBytes(uri.LocalPath) : Http.GetByteArrayAsync(uri).GetAwaiter().GetResult();
+            var wav = Http.GetByteArrayAsync(url).GetAwaiter().GetResult();
             var byteRate = 0;
             for (var at = 12; at + 8 <= wav.Length; at += 8 + BitConverter.ToInt32(wav, at + 4))
             {

@@ -75,25 +75,17 @@ namespace BrateVel.Tests.Nearby
         }
 
         [Fact]
-        public void BeaconScreenListsTheTrackedBeaconsNearestFirst()
+        public void BeaconScreenStaysInFrontOfTheFirstSightingAndListsTheTrackedBeaconsNearestFirst()
         {
-            Beacon(1, 1, 3);
             host.Run("longtap Inhalte aktualisieren");
             host.Run("tap Beacons");
+            Assert.StartsWith("== BeaconActivity: Beacon ==\n- 1.1   Meters: 3   ", Beacon(1, 1, 3));
+            Assert.Equal(3, Device.Activities.Count);
             var rows = Rows(Beacon(1, 2, 1.456));
 
             Assert.Equal(2, rows.Length);
             Assert.StartsWith("1.2   Meters: 1.46   Update: ", rows[0]);
             Assert.StartsWith("1.1   Meters: 3   Update: ", rows[1]);
-        }
-
-        [Fact]
-        public void FirstSightingWithAnotherScreenInFrontKeepsThatScreen()
-        {
-            host.Run("longtap Inhalte aktualisieren");
-            host.Run("tap Beacons");
-            Assert.StartsWith("== BeaconActivity: Beacon ==\n- 1.2   Meters: 1.5   ", Beacon(1, 2, 1.5));
-            Assert.Equal(3, Device.Activities.Count);
         }
 
         [Fact]

@@ -612,12 +612,9 @@ namespace BrateVel.Droid
                 }
             }
 
-            {
-
-                var bca = new RangeBeaconsEventArgs();
-                bca.Beacons = IBeacons;
-                OnRangeiBeacons(bca);
-            }
+            var bca = new RangeBeaconsEventArgs();
+            bca.Beacons = IBeacons;
+            OnRangeiBeacons(bca);
         }
 
         private async void EnteredRegion(object sender, MonitorEventArgs e)

@@ -89,9 +89,8 @@ namespace BrateVel.Droid
 				button.Click += delegate {
 					Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity.RunOnUiThread(() =>
 					{
-						// The toggle state is flipped here by hand, and StatusChanged later
+						// The toggle has already flipped its own state, and StatusChanged later
 						// overwrites it from the real player status.
-						button.Checked = !button.Checked;
 						if (button.Checked)
 						{
 							button.Background = context.GetDrawable(Resource.Drawable.MP_Pause_Big);
@@ -168,10 +167,12 @@ namespace BrateVel.Droid
 							if (e.Status == MediaPlayerStatus.Playing|| e.Status == MediaPlayerStatus.Loading || e.Status == MediaPlayerStatus.Buffering)
 							{
 								button.Checked = true;
+								button.Background = context.GetDrawable(Resource.Drawable.MP_Pause_Big);
 							}
 							else
 							{
 								button.Checked = false;
+								button.Background = context.GetDrawable(Resource.Drawable.MP_Play_Big);
 							}
 							// Loading resets the display too, so a new clip never starts with the
 							// previous clip's times.

@@ -64,8 +64,7 @@ namespace BrateVel.Droid
             mLayoutManager = new LinearLayoutManager(CrossCurrentActivity.Current.Activity);
             mRecyclerView.SetLayoutManager(mLayoutManager);
 
-            // The handler stays attached to the main activity's event after this screen closes,
-            // since nothing here removes it.
+            // The handler is removed from the main activity's event in OnDestroy.
             Settings.MainActivity.RangeiBeacons += MainActivity_RangeiBeacons; ;
         }
 
@@ -123,6 +122,7 @@ namespace BrateVel.Droid
 
         protected override void OnDestroy()
         {
+            Settings.MainActivity.RangeiBeacons -= MainActivity_RangeiBeacons;
             base.OnDestroy();
             // Disposes the managed peer after the base teardown, then forces young and full
             // collections.

@@ -46,6 +46,18 @@ namespace BrateVel.Droid
             itemView = LayoutInflater.From(parent.Context)
                         .Inflate(layoutID, parent, false);
             var vh = new MyViewHolder(itemView, OnClick);
+            vh.ImageMap.Click += delegate (object sender, EventArgs e)
+            {
+                // MainActivity reads the target POI from Settings.ZoomToPoi, so it must be
+                // set before the activity starts.
+                Settings.ZoomToPoi = Pois[vh.LayoutPosition];
+                Intent intent = new Intent(CrossCurrentActivity.Current.Activity, typeof(MainActivity));
+
+                // SingleTop reuses a MainActivity already on top instead of stacking a new
+                // one.
+                intent.SetFlags(ActivityFlags.SingleTop);
+                CrossCurrentActivity.Current.Activity.StartActivity(intent);
+            };
             return vh;
         }
 
@@ -82,6 +94,7 @@ namespace BrateVel.Droid
             else
             {
                 // CategoryId 0 means no category, so no icon is loaded.
+                holder.Image.SetImageDrawable(null);
                 if(Pois[position].CategoryId != 0)
                 {
                     // Categories are read from the realm of the current Settings.Language.
@@ -115,18 +128,6 @@ namespace BrateVel.Droid
                 if (!Pois[position].Latitude.Equals(0) && !Pois[position].Longitude.Equals(0))
                 {
                     holder.ImageMap.Visibility = ViewStates.Visible;
-                    holder.ImageMap.Click += delegate (object sender, EventArgs e)
-                    {
-                        // MainActivity reads the target POI from Settings.ZoomToPoi, so it must be
-                        // set before the activity starts.
-                        Settings.ZoomToPoi = Pois[position];
-                        Intent intent = new Intent(CrossCurrentActivity.Current.Activity, typeof(MainActivity));
-
-                        // SingleTop reuses a MainActivity already on top instead of stacking a new
-                        // one.
-                        intent.SetFlags(ActivityFlags.SingleTop);
-                        CrossCurrentActivity.Current.Activity.StartActivity(intent);
-                    };
                 }
                 else
                 {
@@ -143,7 +144,7 @@ namespace BrateVel.Droid
         {
             var pois = Pois.ElementAt(position);
             // Rows without content nodes do nothing on tap.
-            if(pois.ContentNodes != null && pois.ContentNodes.Count() > 0)
+            if(pois.ContentNodes != null && pois.ContentNodes.Count() > 0 && pois.ContentNodes.FirstOrDefault()?.ContentNode != null)
             {
                 Intent intent = new Intent(CrossCurrentActivity.Current.Activity, typeof(ContentActivity));
 

@@ -82,5 +82,9 @@ namespace Android.Widget
         public void SetImageResource(int resId)
         {
         }
+
+        public void SetImageDrawable(Drawable drawable)
+        {
+        }
     }
 }

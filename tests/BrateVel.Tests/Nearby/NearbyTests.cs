@@ -179,6 +179,7 @@ namespace BrateVel.Tests.Nearby
             host.Run("back");
             Assert.StartsWith("== ContentActivity: Rathaus ==", host.Run("nfc http://www.bratevel.de/7b1e0c94a2d65f30"));
             host.Run("back");
+            Assert.StartsWith("== MainActivity: Einstellungen ==", host.Run("nfc http://www.bratevel.de/7b1e"));
 
             Assert.StartsWith("== (the app is closed) ==", host.Run("back"));
             Assert.StartsWith("== ContentActivity: Galerie ==", host.Run("nfc http://www.bratevel.net/c93f5e0a81b7d246"));

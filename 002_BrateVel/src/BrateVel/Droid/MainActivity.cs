@@ -280,13 +280,17 @@ namespace BrateVel.Droid
                 {
                     if (nfcUrl.Contains("bratevel.de"))
                     {
-                        mtUUID = nfcUrl.Substring(nfcUrl.IndexOf("bratevel.de/") + 12, 16);
+                        int start = nfcUrl.IndexOf("bratevel.de/") + 12;
+                        if (start >= 12 && nfcUrl.Length >= start + 16)
+                            mtUUID = nfcUrl.Substring(start, 16);
                     }
                     else
                     {
                         // Same rule for the .net host: "bratevel.net/" is 13 characters, so the
                         // next 16 characters are taken as the id.
-                        mtUUID = nfcUrl.Substring(nfcUrl.IndexOf("bratevel.net/")+13, 16);
+                        int start = nfcUrl.IndexOf("bratevel.net/") + 13;
+                        if (start >= 13 && nfcUrl.Length >= start + 16)
+                            mtUUID = nfcUrl.Substring(start, 16);
                     }
                     if (!string.IsNullOrEmpty(mtUUID))
                     {

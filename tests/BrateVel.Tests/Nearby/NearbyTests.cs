@@ -158,6 +158,7 @@ namespace BrateVel.Tests.Nearby
             var realm = ValsaNor.Manager.GetRealm("de");
             realm.Write(() => realm.Add(new ValsaNor.BeaconNode { Uuid = "beacon-node", Url = "https://beacon.example/" }));
 
+            Assert.Contains("web: http://www.google.com\n", Open(typeof(WebViewActivity), "ContentNodeUUID", "unknown-node"));
             Assert.Contains("web: http://stadtmuseum.example/plan\n", Open(typeof(WebViewActivity), "URL", "stadtmuseum.example/plan"));
             Assert.Contains("web: /content_nodes/3f8e6a52-8c1d-4b7e-9f2a-5d0c1e7b9a04\n", Open(typeof(WebViewActivity), "ContentNodeUUID", "3f8e6a52-8c1d-4b7e-9f2a-5d0c1e7b9a04"));
             Assert.Contains("web: https://beacon.example/\n", Open(typeof(WebViewActivity), "ContentNodeUUID", "beacon-node"));

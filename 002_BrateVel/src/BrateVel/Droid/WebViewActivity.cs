@@ -95,7 +95,10 @@ namespace BrateVel.Droid
                 {
                     var beaconNode = realm.All<BeaconNode>().Where(d => d.Uuid == contentNodeUUID).FirstOrDefault();
 
-                    url = beaconNode.Url;
+                    if (beaconNode != null)
+                    {
+                        url = beaconNode.Url;
+                    }
                 }
             }
             else

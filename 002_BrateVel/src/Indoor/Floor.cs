@@ -36,7 +36,7 @@ namespace Indoor
 
         /// <summary>
         /// Nodes and Edges are the same list instances as in f, not copies, so changing one floor's
-        /// lists changes the clone's too; Number is not copied and stays 0.
+        /// lists changes the clone's too.
         /// </summary>
         public Floor(Floor f):base()
         {
@@ -47,6 +47,7 @@ namespace Indoor
             this.GroundPlanImageUri = f.GroundPlanImageUri;
             this.GroundPlanImageBase64 = f.GroundPlanImageBase64;
             this.BeaconMinorId = f.BeaconMinorId;
+            this.Number = f.Number;
         }
 
         public Floor Clone()

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Newtonsoft.Json;
 using Realms;
 using Realms.Weaving;
@@ -89,13 +90,13 @@ namespace Indoor
                     return;
                 // Expects "lat;lon". For "48.1;11.5", Latitue becomes 48.1 and Longitude becomes
                 // 11.5. Any other number of parts leaves both unchanged. A part that fails to
-                // parse keeps its old value, and parsing follows the current culture's number
+                // parse keeps its old value, and parsing uses the invariant culture's number
                 // format.
                 var split = _geoLocation.Split(';');
 
-                if (split.Length == 2 && double.TryParse(split[0], out double c))
+                if (split.Length == 2 && double.TryParse(split[0], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double c))
                     GeoLocationLatitue = c;
-                if (split.Length == 2 && double.TryParse(split[1], out c))
+                if (split.Length == 2 && double.TryParse(split[1], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out c))
                     GeoLocationLongitude = c;
             }
         }

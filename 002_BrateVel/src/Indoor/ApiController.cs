@@ -15,12 +15,12 @@ namespace Indoor
     {
         private readonly RestClient client;
 
-        public string DatasetUrl;
+        public string DatasetId;
         public string MapboxToken;
 
-        public ApiController(string datasetUrl, string mapboxToken)
+        public ApiController(string datasetId, string mapboxToken)
         {
-            DatasetUrl = datasetUrl;
+            DatasetId = datasetId;
             MapboxToken = mapboxToken;
             client = new RestClient(BrateVel.GlobalSettings.MapboxApiUrl);
         }
@@ -37,7 +37,7 @@ namespace Indoor
 
             try
             {
-                var request = new RestRequest("datasets/v1/bratevel-ab/" + DatasetUrl +
+                var request = new RestRequest("datasets/v1/bratevel-ab/" + DatasetId +
                                               "/features?access_token=" + MapboxToken)
                 {Method = Method.GET};
                 request.AddUrlSegment("output", "json");
@@ -58,7 +58,7 @@ namespace Indoor
 
                     // The stored copy is keyed by the dataset id from the constructor, not by
                     // anything in the response.
-                    newDatasets.Id = DatasetUrl;
+                    newDatasets.Id = DatasetId;
                     newDatasets.Type = result.Type;
 
                     foreach (var feature in result.Features)
@@ -94,9 +94,9 @@ namespace Indoor
                                     {
                                         for (var i = 0; i < feature.Geometry.Coordinates.Count(); i++)
                                         {
-                                            var coordinatess = (JContainer) feature.Geometry.Coordinates[i];
-                                            var newCoordinates = new Coordinates((double) coordinatess.First,
-                                                (double) coordinatess.Last);
+                                            var position = (JContainer) feature.Geometry.Coordinates[i];
+                                            var newCoordinates = new Coordinates((double) position.First,
+                                                (double) position.Last);
 
                                             newFeature.Geometry.RawCoordinates.Add(newCoordinates);
                                         }
@@ -108,9 +108,9 @@ namespace Indoor
                                     // positions, each taking its first and last number.
                                     for (var i = 0; i < feature.Geometry.Coordinates.Count(); i++)
                                     {
-                                        var coordinatess = (JContainer) feature.Geometry.Coordinates[i];
-                                        var newCoordinates = new Coordinates((double) coordinatess.First,
-                                            (double) coordinatess.Last);
+                                        var position = (JContainer) feature.Geometry.Coordinates[i];
+                                        var newCoordinates = new Coordinates((double) position.First,
+                                            (double) position.Last);
 
                                         newFeature.Geometry.RawCoordinates.Add(newCoordinates);
                                     }
@@ -129,7 +129,7 @@ namespace Indoor
                 }
                 catch (Exception e)
                 {
-                    var ids = e.Message;
+                    var message = e.Message;
                 }
             }
             catch

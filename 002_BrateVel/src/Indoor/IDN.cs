@@ -78,20 +78,20 @@ namespace Indoor
         public static double CalcGPSDistance(double sLatitude, double sLongitude, double eLatitude, double eLongitude)
         {
             double pi = Math.PI;
-            double dLat = pi * sLatitude / 180;
-            double dLong = pi * eLatitude / 180;
-            double d = (sLongitude - eLongitude);
-            double dLatLong = (pi * d / 180);
-            var a = (Math.Sin(dLat) * Math.Sin(dLong))
-                    + (Math.Cos(dLat) * Math.Cos(dLong) * Math.Cos(dLatLong));
+            double startLat = pi * sLatitude / 180;
+            double endLat = pi * eLatitude / 180;
+            double lonDiff = (sLongitude - eLongitude);
+            double lonDiffRad = (pi * lonDiff / 180);
+            var a = (Math.Sin(startLat) * Math.Sin(endLat))
+                    + (Math.Cos(startLat) * Math.Cos(endLat) * Math.Cos(lonDiffRad));
 
             // The central angle in degrees times 60 gives nautical miles, and times 1.1515 gives
             // statute miles, which are then converted to meters and rounded to 0.1.
             a = Math.Acos(a);
             a = (a * 180) / Math.PI;
             a = a * 60 * 1.1515;
-            var km = (1000 * UnitOfLength.Kilometers.ConvertFromMiles(a));
-            return Math.Round(km, 1);
+            var meters = (1000 * UnitOfLength.Kilometers.ConvertFromMiles(a));
+            return Math.Round(meters, 1);
         }
 
         /// <summary>
@@ -370,21 +370,21 @@ namespace Indoor
         public static Node GetNearestNode(double lat, double lon)
         {
             Node currentNode = null;
-            double radius=0.00;
+            double nearestDistance=0.00;
  
             foreach (var node in Nodes)
             {
-                double rad = ValsaNor.GPSHelper.HaversineDistance(lat, lon, node.Longitude, node.Latitude);
+                double distance = ValsaNor.GPSHelper.HaversineDistance(lat, lon, node.Longitude, node.Latitude);
  
                 if (currentNode==null)
                 {
                     currentNode = node;
-                    radius = rad;
+                    nearestDistance = distance;
                 }
-                else if (rad < radius)
+                else if (distance < nearestDistance)
                 {
                     currentNode = node;
-                    radius = rad;
+                    nearestDistance = distance;
                 }
             }
 
@@ -459,9 +459,9 @@ namespace Indoor
             return Math.Round(calc, 1);
         }
 
-        public static bool AngleBetween(int middelAngle, int startAngle, int endAngle)
+        public static bool AngleBetween(int middleAngle, int startAngle, int endAngle)
         {
-            middelAngle = (360 + middelAngle % 360) % 360;
+            middleAngle = (360 + middleAngle % 360) % 360;
             // The offset is a multiple of 360 and keeps negative values positive before the
             // modulo, e.g. -100 becomes 260.
             startAngle = (3600000 + startAngle) % 360;
@@ -470,9 +470,9 @@ namespace Indoor
             // The window wraps past 0, e.g. 260..100 accepts angles of at least 260 or at most
             // 100.
             if (startAngle > endAngle)
-                return (startAngle <= middelAngle) || !(middelAngle > endAngle);
+                return (startAngle <= middleAngle) || !(middleAngle > endAngle);
 
-            return (startAngle <= middelAngle) && !(middelAngle > endAngle);
+            return (startAngle <= middleAngle) && !(middleAngle > endAngle);
         }
     }
 }

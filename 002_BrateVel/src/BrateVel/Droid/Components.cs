@@ -523,14 +523,13 @@ namespace BrateVel.Droid
             grid.Orientation = Android.Widget.GridOrientation.Horizontal;
             grid.SetPadding(0, 0, 0, 20);
 
-            // This row spec starts at 0 with a span of 2. It is used for the image, not the title,
-            // despite its name.
-            var titleRow = GridLayout.InvokeSpec(0, 2, GridLayout.Center);
-            var titleCol = GridLayout.InvokeSpec(0, GridLayout.Center);
-            var textCol = GridLayout.InvokeSpec(1, GridLayout.Center);
-            var alignLeft = GridLayout.InvokeSpec(0, GridLayout.Start);
+            // The image spans rows 0 and 1.
+            var imageRows = GridLayout.InvokeSpec(0, 2, GridLayout.Center);
+            var titleRow = GridLayout.InvokeSpec(0, GridLayout.Center);
+            var textRow = GridLayout.InvokeSpec(1, GridLayout.Center);
+            var imageColumn = GridLayout.InvokeSpec(0, GridLayout.Start);
             var alignMiddle = GridLayout.InvokeSpec(1, GridLayout.Center);
-            var alignRight = GridLayout.InvokeSpec(1, GridLayout.End);
+            var textColumn = GridLayout.InvokeSpec(1, GridLayout.End);
 
             ImageViewAsync imageView = new ImageViewAsync(Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity);
             ImageService.Instance.LoadUrl(url, TimeSpan.FromDays(400))
@@ -538,13 +537,13 @@ namespace BrateVel.Droid
                 .LoadingPlaceholder("placeholder", ImageSource.ApplicationBundle)
                 .Into(imageView);
 
-            grid.AddView(imageView, new GridLayout.LayoutParams(titleRow, alignLeft));
+            grid.AddView(imageView, new GridLayout.LayoutParams(imageRows, imageColumn));
 
             TextView textPrimary = GetHeadline(title, 4);
-            grid.AddView(textPrimary, new GridLayout.LayoutParams(titleCol, alignRight));
+            grid.AddView(textPrimary, new GridLayout.LayoutParams(titleRow, textColumn));
 
             TextView textSecondary = GetHeadline(text, 4);
-            grid.AddView(textSecondary, new GridLayout.LayoutParams(textCol, alignRight));
+            grid.AddView(textSecondary, new GridLayout.LayoutParams(textRow, textColumn));
 
             // The click is set on the whole grid, so a tap on the image or either text opens the
             // node.

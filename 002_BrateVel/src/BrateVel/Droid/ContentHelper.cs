@@ -64,7 +64,7 @@ namespace BrateVel.Droid
         /// <summary>
         /// The zoom argument is ignored; the camera always flies to zoom 19 over 7 seconds.
         /// </summary>
-        public static void ZommToMap(LatLng latlng, MapboxMap map, double? zoom = null)
+        public static void ZoomToMap(LatLng latlng, MapboxMap map, double? zoom = null)
         {
             var camera = new CameraPosition.Builder()
                          .Target(latlng)

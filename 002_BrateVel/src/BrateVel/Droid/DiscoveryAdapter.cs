@@ -112,11 +112,11 @@ namespace BrateVel.Droid
 
                         File directory = cw.GetDir("imgDir", Android.Content.FileCreationMode.Private);
 
-                        File mypath = new File(directory, filename + ".png");
+                        File iconFile = new File(directory, filename + ".png");
 
                         // A height of 0 lets the loader derive the height from the 50 px width,
                         // keeping the aspect ratio.
-                        ImageService.Instance.LoadFile(mypath.AbsolutePath).DownSample(50, 0).Into(holder.Image);
+                        ImageService.Instance.LoadFile(iconFile.AbsolutePath).DownSample(50, 0).Into(holder.Image);
                     }
                 }
             }
@@ -142,13 +142,13 @@ namespace BrateVel.Droid
 
         void OnClick(int position)
         {
-            var pois = Pois.ElementAt(position);
+            var poi = Pois.ElementAt(position);
             // Rows without content nodes do nothing on tap.
-            if(pois.ContentNodes != null && pois.ContentNodes.Count() > 0 && pois.ContentNodes.FirstOrDefault()?.ContentNode != null)
+            if(poi.ContentNodes != null && poi.ContentNodes.Count() > 0 && poi.ContentNodes.FirstOrDefault()?.ContentNode != null)
             {
                 Intent intent = new Intent(CrossCurrentActivity.Current.Activity, typeof(ContentActivity));
 
-                intent.PutExtra("ContentNodeUUID", pois.ContentNodes.FirstOrDefault().ContentNode.Uuid);
+                intent.PutExtra("ContentNodeUUID", poi.ContentNodes.FirstOrDefault().ContentNode.Uuid);
 
                 CrossCurrentActivity.Current.Activity.StartActivity(intent);
             }

@@ -86,11 +86,11 @@ namespace BrateVel.Droid
 
             // If the file is already in the public Download folder it is opened, otherwise it is
             // queued with DownloadManager, so the first call only downloads.
-            string path2 = "storage/emulated/0/Download/" + docName;
-            if (File.Exists(path2))
+            string downloadedPath = "storage/emulated/0/Download/" + docName;
+            if (File.Exists(downloadedPath))
             {
                 Intent intent = new Intent(Intent.ActionView);
-                intent.SetDataAndType(Android.Net.Uri.Parse("file:///" + path2), "application/pdf");
+                intent.SetDataAndType(Android.Net.Uri.Parse("file:///" + downloadedPath), "application/pdf");
                 intent.PutExtra(Intent.ExtraSubject, docName);
                 intent.PutExtra(Intent.ExtraText, docName);
                 intent.AddFlags(ActivityFlags.GrantReadUriPermission);
@@ -212,24 +212,24 @@ namespace BrateVel.Droid
 			{
 				using (WebClient webClient = new WebClient())
 				{
-					var imageBytes = await webClient.DownloadDataTaskAsync(new Uri(GlobalSettings.BrateVelUrl + url));
-					ThreadPool.QueueUserWorkItem(o => SaveDocument(imageBytes, myPath));
+					var documentBytes = await webClient.DownloadDataTaskAsync(new Uri(GlobalSettings.BrateVelUrl + url));
+					ThreadPool.QueueUserWorkItem(o => SaveDocument(documentBytes, myPath));
 				}
 			}
 			return true;
 		}
 
-		  private static void SaveDocument(byte[] imageBytes, Java.IO.File myPath)
+		  private static void SaveDocument(byte[] documentBytes, Java.IO.File myPath)
 		  {
 			// An empty download writes no file, so the next call downloads again. Write errors are
 			// dropped.
-			if (imageBytes != null && imageBytes.Length != 0)
+			if (documentBytes != null && documentBytes.Length != 0)
 			{
 				try
 				{
 					using (var fs = new FileStream(myPath.AbsolutePath, FileMode.Create, FileAccess.Write))
 					{
-						fs.Write(imageBytes, 0, imageBytes.Length);
+						fs.Write(documentBytes, 0, documentBytes.Length);
 					}
 				}
 				catch (System.Exception)
@@ -278,8 +278,8 @@ namespace BrateVel.Droid
 			try
 			{
 				// If the realm cannot be read, categories stays null and the loop below throws.
-				Realm TourSite = ValsaNor.Manager.GetRealm(Settings.Language);
-				categories = TourSite.All<ValsaNor.Category>().ToList();
+				Realm realm = ValsaNor.Manager.GetRealm(Settings.Language);
+				categories = realm.All<ValsaNor.Category>().ToList();
 			}
 			catch (System.Exception)
 			{

@@ -63,7 +63,7 @@ namespace BrateVel.Droid
 
         NfcAdapter nfcAdapter;
         private BottomNavigationView bottomNavigation;
-        Region tagRegion;
+        Region rangingRegion;
 
         public List<ValsaNor.Beacon> IBeacons;
 
@@ -496,7 +496,7 @@ namespace BrateVel.Droid
             });
 
             IBeacons = new List<ValsaNor.Beacon>();
-            VerityBluetooth();
+            VerifyBluetooth();
             beaconManager = BeaconManager.GetInstanceForApplication(this);
 
             beaconManager.BackgroundMode = false;
@@ -517,7 +517,7 @@ namespace BrateVel.Droid
             Settings.RangeNotifier.DidRangeBeaconsInRegionComplete += RangingBeaconsInRegion;
         }
 
-        private void VerityBluetooth()
+        private void VerifyBluetooth()
         {
 
             try
@@ -559,35 +559,35 @@ namespace BrateVel.Droid
                                         // Id2 and Id3 hold Major and Minor. A beacon only counts
                                         // if the local content realm has a record for that pair.
                                         // Unknown beacons are ignored.
-                                        var beac = myRealm.All<ValsaNor.Beacon>().Where(d => d.Major == int.Parse(beacon.Id2.ToString()) && d.Minor == int.Parse(beacon.Id3.ToString())).FirstOrDefault();
-                                        if (beac != null)
+                                        var knownBeacon = myRealm.All<ValsaNor.Beacon>().Where(d => d.Major == int.Parse(beacon.Id2.ToString()) && d.Minor == int.Parse(beacon.Id3.ToString())).FirstOrDefault();
+                                        if (knownBeacon != null)
                                         {
                                             // IBeacons keeps one entry per Major/Minor pair. A
                                             // repeat sighting only refreshes the distance and the
                                             // time stamp.
-                                            ValsaNor.Beacon be = IBeacons.Where(x => x.Major == beacon.Id2.ToInt() && x.Minor == beacon.Id3.ToInt()).FirstOrDefault();
-                                            if (be != null)
+                                            ValsaNor.Beacon trackedBeacon = IBeacons.Where(x => x.Major == beacon.Id2.ToInt() && x.Minor == beacon.Id3.ToInt()).FirstOrDefault();
+                                            if (trackedBeacon != null)
                                             {
-                                                be.Accuracy = beacon.Distance;
-                                                be.LastScan = DateTime.Now;
+                                                trackedBeacon.Accuracy = beacon.Distance;
+                                                trackedBeacon.LastScan = DateTime.Now;
                                             }
                                             else
                                             {
-                                                ValsaNor.Beacon bb = new ValsaNor.Beacon();
-                                                bb.Major = beacon.Id2.ToInt();
-                                                bb.Minor = beacon.Id3.ToInt();
-                                                bb.Accuracy = beacon.Distance;
-                                                bb.Uuid = beacon.Id1.ToString();
-                                                bb.Latitude = beac.Latitude;
-                                                bb.Longitude = beac.Longitude;
-                                                bb.ContentNode = beac.ContentNode;
-                                                bb.CanShow = true;
-                                                bb.LastScan = DateTime.Now;
-                                                if (beac.Radius != null)
+                                                ValsaNor.Beacon newBeacon = new ValsaNor.Beacon();
+                                                newBeacon.Major = beacon.Id2.ToInt();
+                                                newBeacon.Minor = beacon.Id3.ToInt();
+                                                newBeacon.Accuracy = beacon.Distance;
+                                                newBeacon.Uuid = beacon.Id1.ToString();
+                                                newBeacon.Latitude = knownBeacon.Latitude;
+                                                newBeacon.Longitude = knownBeacon.Longitude;
+                                                newBeacon.ContentNode = knownBeacon.ContentNode;
+                                                newBeacon.CanShow = true;
+                                                newBeacon.LastScan = DateTime.Now;
+                                                if (knownBeacon.Radius != null)
                                                 {
-                                                    bb.Radius = beac.Radius;
+                                                    newBeacon.Radius = knownBeacon.Radius;
                                                 }
-                                                IBeacons.Add(bb);
+                                                IBeacons.Add(newBeacon);
                                             }
                                         }
                                     }
@@ -605,8 +605,8 @@ namespace BrateVel.Droid
                     // more than 100 seconds drops out of the list.
                     for (int i = IBeacons.Count - 1; i >= 0; i--)
                     {
-                        var tt = DateTime.Now.Subtract(IBeacons[i].LastScan);
-                        if(tt.TotalSeconds>100)
+                        var sinceLastScan = DateTime.Now.Subtract(IBeacons[i].LastScan);
+                        if(sinceLastScan.TotalSeconds>100)
                             IBeacons.RemoveAt(i);
                     }
                 }
@@ -616,9 +616,9 @@ namespace BrateVel.Droid
                 }
             }
 
-            var bca = new RangeBeaconsEventArgs();
-            bca.Beacons = IBeacons;
-            OnRangeiBeacons(bca);
+            var args = new RangeBeaconsEventArgs();
+            args.Beacons = IBeacons;
+            OnRangeiBeacons(args);
         }
 
         private async void EnteredRegion(object sender, MonitorEventArgs e)
@@ -651,8 +651,8 @@ namespace BrateVel.Droid
             beaconManager.BackgroundScanPeriod = 1000;
             beaconManager.BackgroundBetweenScanPeriod = 1000;
             beaconManager.AddRangeNotifier(Settings.RangeNotifier);
-            tagRegion = new Region("myUniqueBeaconId", Identifier.Parse("E5075A5C-AF20-4496-9501-7F449091A4EC"), null, null);
-            beaconManager.StartRangingBeaconsInRegion(tagRegion);
+            rangingRegion = new Region("myUniqueBeaconId", Identifier.Parse("E5075A5C-AF20-4496-9501-7F449091A4EC"), null, null);
+            beaconManager.StartRangingBeaconsInRegion(rangingRegion);
         }
 
         // The handler is copied first, so an unsubscribe between the check and the call cannot

@@ -42,9 +42,9 @@ namespace BrateVel.Droid
 
             // Each preference is a horizontal row of a label and a switch, added to the layout in
             // the order shown.
-            LinearLayout l = new LinearLayout(CrossCurrentActivity.Current.Activity);
-            l.Orientation = Orientation.Horizontal;
-            l.SetGravity(GravityFlags.CenterHorizontal);
+            LinearLayout blindRow = new LinearLayout(CrossCurrentActivity.Current.Activity);
+            blindRow.Orientation = Orientation.Horizontal;
+            blindRow.SetGravity(GravityFlags.CenterHorizontal);
 
             TextView blindLabel = new TextView(CrossCurrentActivity.Current.Activity);
             blindLabel.Text = L10n.Localize("Blind");
@@ -57,7 +57,7 @@ namespace BrateVel.Droid
             // it.
             blindLabel.LayoutParameters = new TableLayout.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent) { Weight = 1f };
 
-            l.AddView(blindLabel);
+            blindRow.AddView(blindLabel);
 
             Switch blindSwitch = new Switch(CrossCurrentActivity.Current.Activity);
             blindSwitch.Gravity = GravityFlags.End;
@@ -72,13 +72,13 @@ namespace BrateVel.Droid
                 Settings.Blind = blindSwitch.Checked;
             };
 
-            l.AddView(blindSwitch);
+            blindRow.AddView(blindSwitch);
 
-            layout.AddView(l);
+            layout.AddView(blindRow);
 
-            LinearLayout l2 = new LinearLayout(CrossCurrentActivity.Current.Activity);
-            l2.Orientation = Orientation.Horizontal;
-            l2.SetGravity(GravityFlags.Center);
+            LinearLayout deafRow = new LinearLayout(CrossCurrentActivity.Current.Activity);
+            deafRow.Orientation = Orientation.Horizontal;
+            deafRow.SetGravity(GravityFlags.Center);
 
             TextView deafLabel = new TextView(CrossCurrentActivity.Current.Activity);
             deafLabel.Text = L10n.Localize("Deaf");
@@ -87,7 +87,7 @@ namespace BrateVel.Droid
             deafLabel.Gravity = GravityFlags.Start;
             deafLabel.LayoutParameters = new TableLayout.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent) { Weight = 1f };
 
-            l2.AddView(deafLabel);
+            deafRow.AddView(deafLabel);
 
             Switch deafSwitch = new Switch(CrossCurrentActivity.Current.Activity);
             deafSwitch.Gravity = GravityFlags.End;
@@ -100,13 +100,13 @@ namespace BrateVel.Droid
                 Settings.Deaf = deafSwitch.Checked;
             };
 
-            l2.AddView(deafSwitch);
+            deafRow.AddView(deafSwitch);
 
-            layout.AddView(l2);
+            layout.AddView(deafRow);
 
-            LinearLayout l3 = new LinearLayout(CrossCurrentActivity.Current.Activity);
-            l3.Orientation = Orientation.Horizontal;
-            l3.SetGravity(GravityFlags.Center);
+            LinearLayout simpleRow = new LinearLayout(CrossCurrentActivity.Current.Activity);
+            simpleRow.Orientation = Orientation.Horizontal;
+            simpleRow.SetGravity(GravityFlags.Center);
 
             TextView simpleLabel = new TextView(CrossCurrentActivity.Current.Activity);
             simpleLabel.Text = L10n.Localize("Simple");
@@ -115,7 +115,7 @@ namespace BrateVel.Droid
             simpleLabel.Gravity = GravityFlags.Start;
             simpleLabel.LayoutParameters = new TableLayout.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent) { Weight = 1f };
 
-            l3.AddView(simpleLabel);
+            simpleRow.AddView(simpleLabel);
 
             Switch simpleSwitch = new Switch(CrossCurrentActivity.Current.Activity);
             simpleSwitch.Gravity = GravityFlags.End;
@@ -128,13 +128,13 @@ namespace BrateVel.Droid
                 Settings.Simple = simpleSwitch.Checked;
             };
 
-            l3.AddView(simpleSwitch);
+            simpleRow.AddView(simpleSwitch);
 
-            layout.AddView(l3);
+            layout.AddView(simpleRow);
 
-            LinearLayout l4 = new LinearLayout(CrossCurrentActivity.Current.Activity);
-            l4.Orientation = Orientation.Horizontal;
-            l4.SetGravity(GravityFlags.Center);
+            LinearLayout childRow = new LinearLayout(CrossCurrentActivity.Current.Activity);
+            childRow.Orientation = Orientation.Horizontal;
+            childRow.SetGravity(GravityFlags.Center);
 
             TextView childLabel = new TextView(CrossCurrentActivity.Current.Activity);
             childLabel.Text = L10n.Localize("Child");
@@ -142,7 +142,7 @@ namespace BrateVel.Droid
             childLabel.TextSize = 20f;
             childLabel.LayoutParameters = new TableLayout.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent) { Weight = 1f };
 
-            l4.AddView(childLabel);
+            childRow.AddView(childLabel);
 
             Switch childSwitch = new Switch(CrossCurrentActivity.Current.Activity);
             childSwitch.Gravity = GravityFlags.End;
@@ -155,13 +155,13 @@ namespace BrateVel.Droid
                 Settings.Child = childSwitch.Checked;
             };
 
-            l4.AddView(childSwitch);
+            childRow.AddView(childSwitch);
 
-            layout.AddView(l4);
+            layout.AddView(childRow);
 
-            LinearLayout l5 = new LinearLayout(CrossCurrentActivity.Current.Activity);
-            l5.Orientation = Orientation.Horizontal;
-            l5.SetGravity(GravityFlags.Center);
+            LinearLayout wheelchairRow = new LinearLayout(CrossCurrentActivity.Current.Activity);
+            wheelchairRow.Orientation = Orientation.Horizontal;
+            wheelchairRow.SetGravity(GravityFlags.Center);
 
             TextView wheelchairLabel = new TextView(CrossCurrentActivity.Current.Activity);
             wheelchairLabel.Text = L10n.Localize("Wheelchair");
@@ -169,7 +169,7 @@ namespace BrateVel.Droid
             wheelchairLabel.TextSize = 20f;            
             wheelchairLabel.LayoutParameters = new TableLayout.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent) { Weight = 1f };
 
-            l5.AddView(wheelchairLabel);
+            wheelchairRow.AddView(wheelchairLabel);
 
             Switch wheelchairSwitch = new Switch(CrossCurrentActivity.Current.Activity);
             wheelchairSwitch.Gravity = GravityFlags.End;
@@ -182,9 +182,9 @@ namespace BrateVel.Droid
                 Settings.Wheelchair = wheelchairSwitch.Checked;
             };
 
-            l5.AddView(wheelchairSwitch);
+            wheelchairRow.AddView(wheelchairSwitch);
 
-            layout.AddView(l5);
+            layout.AddView(wheelchairRow);
 
         }
 

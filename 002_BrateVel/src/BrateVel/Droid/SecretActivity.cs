@@ -98,14 +98,13 @@ namespace BrateVel.Droid
 
    
 
-            // The button text says "Beacon"; the variable name does not match what it opens.
-            Button btnSendError = Components.GetButton("Beacon",null);
-            btnSendError.Click += (object sender, EventArgs e) =>
+            Button beaconButton = Components.GetButton("Beacon",null);
+            beaconButton.Click += (object sender, EventArgs e) =>
             {
-                Intent intent4 = new Intent(this, typeof(BeaconActivity));
-                this.StartActivity(intent4);
+                Intent intent = new Intent(this, typeof(BeaconActivity));
+                this.StartActivity(intent);
             };
-            layout.AddView(btnSendError);
+            layout.AddView(beaconButton);
         }
 
         private void SetupToolbar()

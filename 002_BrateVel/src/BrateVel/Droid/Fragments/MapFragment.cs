@@ -126,7 +126,7 @@ namespace BrateVel.Droid.Fragments
                 return;
 
             Settings.ZoomToPoi = null;
-            ContentHelper.ZommToMap(new LatLng(ContentHelper.StringToDouble(poi.Latitude), ContentHelper.StringToDouble(poi.Longitude)), map);
+            ContentHelper.ZoomToMap(new LatLng(ContentHelper.StringToDouble(poi.Latitude), ContentHelper.StringToDouble(poi.Longitude)), map);
 
             var contentNode = poi.ContentNodes.FirstOrDefault()?.ContentNode;
             if (currentPosition != null && contentNode != null && Indoor.IDN.Nodes != null)

@@ -146,24 +146,24 @@ namespace BrateVel.Droid.Fragments
                 englishButton.SetBackgroundColor(new Color(ContextCompat.GetColor(CrossCurrentActivity.Current.Activity, Resource.Color.PrimaryColor)));
             }
 
-            // Both column specs are identical, so the German and English buttons share column 0
-            // and differ only by row.
-            GridLayout.Spec colspec1 = GridLayout.InvokeSpec(0, GridLayout.Center);
-            GridLayout.Spec colspec2 = GridLayout.InvokeSpec(0, GridLayout.Center);
+            // Both row specs are identical, so the German and English buttons share row 0 and
+            // differ only by column.
+            GridLayout.Spec germanRow = GridLayout.InvokeSpec(0, GridLayout.Center);
+            GridLayout.Spec englishRow = GridLayout.InvokeSpec(0, GridLayout.Center);
 
-            GridLayout.Spec rowspec = GridLayout.InvokeSpec(0, GridLayout.Start);
+            GridLayout.Spec germanColumn = GridLayout.InvokeSpec(0, GridLayout.Start);
 
-            GridLayout.Spec rowspec2 = GridLayout.InvokeSpec(1, GridLayout.Center);
+            GridLayout.Spec spaceColumn = GridLayout.InvokeSpec(1, GridLayout.Center);
 
-            GridLayout.Spec rowspec3 = GridLayout.InvokeSpec(2, GridLayout.End);
+            GridLayout.Spec englishColumn = GridLayout.InvokeSpec(2, GridLayout.End);
 
-            buttons.AddView(germanButton, new GridLayout.LayoutParams(colspec1, rowspec));
+            buttons.AddView(germanButton, new GridLayout.LayoutParams(germanRow, germanColumn));
 
             Space space = new Space(CrossCurrentActivity.Current.Activity);
             // LinearLayout parameters on the space are replaced by the GridLayout parameters
             // passed to AddView.
             space.LayoutParameters = new LinearLayout.LayoutParams(20, 10);
-            buttons.AddView(space, new GridLayout.LayoutParams(colspec1, rowspec2));
+            buttons.AddView(space, new GridLayout.LayoutParams(germanRow, spaceColumn));
 
 
 
@@ -196,7 +196,7 @@ namespace BrateVel.Droid.Fragments
             LinearLayout.LayoutParams englishParams = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.WrapContent, LinearLayout.LayoutParams.WrapContent);
             // This margin object is never passed to any view, so it has no effect on layout.
             englishParams.SetMargins(20, 0, 0, 0);
-            buttons.AddView(englishButton, new GridLayout.LayoutParams(colspec2, rowspec3));
+            buttons.AddView(englishButton, new GridLayout.LayoutParams(englishRow, englishColumn));
             layout.AddView(buttons);
 
 

@@ -156,7 +156,6 @@ namespace BrateVel
             // On success, result is replaced by the deserialized response, so this initial
             // instance is only kept if the request throws.
             Beacons result = new Beacons();
-            result = new Beacons();
             try
             {
                 var request = new RestRequest("api/v2/" + GlobalSettings.Lang + "/projects/" + projectName + "/ibeacons.json?token=" + this.mtToken);

@@ -14,7 +14,7 @@ namespace ValsaNor
 		public static double HaversineDistance(double lat1, double lng1, double lat2, double lng2)
 		{
 			var R = 6371; // Radius of the earth in km
-			var dLat = ToRadians(lat2 - lat1);  // deg2rad below
+			var dLat = ToRadians(lat2 - lat1);  // ToRadians below
 			var dLon = ToRadians(lng2 - lng1);
 			var a = Math.Sin(dLat / 2) * Math.Sin(dLat / 2) + Math.Cos(ToRadians(lat1)) * Math.Cos(ToRadians(lat2)) * Math.Sin(dLon / 2) * Math.Sin(dLon / 2);
 			var c = 2 * Math.Asin(Math.Min(1, Math.Sqrt(a)));

@@ -65,7 +65,7 @@ namespace BrateVel.Droid
             mRecyclerView.SetLayoutManager(mLayoutManager);
 
             // The handler is removed from the main activity's event in OnDestroy.
-            Settings.MainActivity.RangeiBeacons += MainActivity_RangeiBeacons; ;
+            Settings.MainActivity.RangeiBeacons += MainActivity_RangeiBeacons;
         }
 
         private void MainActivity_RangeiBeacons(object sender, MainActivity.RangeBeaconsEventArgs e)

@@ -224,11 +224,6 @@ namespace BrateVel.Droid
             {
                 string url = ReadTag(t);
 
-                if(t == null)
-                {
-                    return;
-                }
-
                 if (!string.IsNullOrEmpty(url))
                 {
                     nfcUrl = url;

@@ -146,9 +146,8 @@ namespace BrateVel.Droid
             button.TextSize = 15;
             button.Gravity = GravityFlags.Center;
             button.SetTextColor(Android.Graphics.Color.White);
-            // The colour is looked up by numeric resource id through ContextCompat against the
-            // current activity.
-            button.SetBackgroundColor(new Android.Graphics.Color(Android.Support.V4.Content.ContextCompat.GetColor(Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity, 2131361890)));
+            // The colour is looked up through ContextCompat against the current activity.
+            button.SetBackgroundColor(new Android.Graphics.Color(Android.Support.V4.Content.ContextCompat.GetColor(Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity, Resource.Color.PrimaryColor)));
             button.SetPadding(0, 16, 0, 16);
            
             if (layout != null)
@@ -199,7 +198,7 @@ namespace BrateVel.Droid
                 Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity.StartActivity(intent);
             };
 
-            button.SetBackgroundColor(new Android.Graphics.Color(Android.Support.V4.Content.ContextCompat.GetColor(Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity, 2131361890)));
+            button.SetBackgroundColor(new Android.Graphics.Color(Android.Support.V4.Content.ContextCompat.GetColor(Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity, Resource.Color.PrimaryColor)));
 
             if (layout != null)
                 layout.AddView(button);

@@ -646,7 +646,7 @@ namespace BrateVel.Droid
             beaconManager.BackgroundScanPeriod = 1000;
             beaconManager.BackgroundBetweenScanPeriod = 1000;
             beaconManager.AddRangeNotifier(Settings.RangeNotifier);
-            rangingRegion = new Region("myUniqueBeaconId", Identifier.Parse("E5075A5C-AF20-4496-9501-7F449091A4EC"), null, null);
+            rangingRegion = new Region("myUniqueBeaconId", Identifier.Parse(BrateVel.GlobalSettings.IBeaconID), null, null);
             beaconManager.StartRangingBeaconsInRegion(rangingRegion);
         }
 

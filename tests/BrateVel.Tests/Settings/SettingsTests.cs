@@ -99,6 +99,11 @@ namespace BrateVel.Tests.SettingsScreens
             Assert.Contains((true, 3), log);
             Assert.DoesNotContain(realm.All<ValsaNor.Pois>(), p => p.Name == "Alt");
             Assert.DoesNotContain("loading", screen);
+
+            // Offline, the stored content stays.
+            host.Server.Dispose();
+            host.Run("tap Inhalte aktualisieren");
+            Assert.Equal(3, realm.All<ValsaNor.Pois>().Count());
         }
 
         [Fact]
@@ -147,6 +152,10 @@ namespace BrateVel.Tests.SettingsScreens
             Assert.Contains(ValsaNor.Manager.GetRealm("de").All<ValsaNor.Attributes>(), a => a.Video == host.Server.StagingUrl + "/uploads/media/rathaus.html");
             Assert.Contains("Use Production\n[ ] \n", screen);
             Assert.DoesNotContain("loading", screen);
+
+            host.Server.Dispose();
+            host.Run("tap Use Production");
+            Assert.Equal(3, ValsaNor.Manager.GetRealm("de").All<ValsaNor.Pois>().Count());
         }
     }
 }

@@ -62,9 +62,9 @@ namespace BrateVel.Droid
                 GlobalSettings.UseStaging = !Settings.UseProduction;
 
                 var oldRealm = Manager.GetRealm(Settings.Language);
-                // With no realm for the language nothing is wiped or reloaded, although the
-                // setting has already changed.
-                if (oldRealm != null)
+                // With no realm for the language, or when the chosen backend does not answer,
+                // nothing is wiped or reloaded, although the setting has already changed.
+                if (oldRealm != null && await new ApiController().GetProjectInfos(GlobalSettings.MobileAppName) != null)
                 {
                     // The loading dialog blocks input while both realms are emptied and the data
                     // is fetched again.

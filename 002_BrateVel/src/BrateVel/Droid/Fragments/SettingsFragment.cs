@@ -211,10 +211,11 @@ namespace BrateVel.Droid.Fragments
 
             updateButton.Click += async (sender, e) =>
              {
-                 // Only the realm for the current language is wiped; if none is returned the tap
-                 // does nothing.
+                 // Only the realm for the current language is wiped, and only when the content
+                 // service answers, so a tap while offline keeps the stored content; if no realm is
+                 // returned the tap does nothing.
                  var realm = ValsaNor.Manager.GetRealm(Settings.Language);
-                 if (realm != null)
+                 if (realm != null && await new ApiController().GetProjectInfos(GlobalSettings.MobileAppName) != null)
                  {
                      UserDialogs.Instance.ShowLoading(L10n.Localize("UpdateData"));
                      // RemoveAll must run inside a write transaction, which Write supplies.

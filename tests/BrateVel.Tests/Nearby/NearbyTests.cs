@@ -150,6 +150,21 @@ namespace BrateVel.Tests.Nearby
 
             Assert.StartsWith("== ContentActivity: Galerie ==", Open(typeof(ContentActivity), "ContentNodeUUID", "unknown"));
             Assert.Equal(4, Device.Activities.Count);
+
+            // Each of two rows plays its own file, and the closed Galerie no longer follows the player.
+            var galerieButton = (Android.Widget.ToggleButton)Device.Find("PlayButton");
+            host.Run("back");
+            var audio = new ValsaNor.Attributes();
+            audio.Audios.Add(new ValsaNor.Audio { Url = GlobalSettings.BrateVelUrl + "/uploads/audio/galerie.wav", Title = "Erste" });
+            audio.Audios.Add(new ValsaNor.Audio { Url = host.Server.StagingUrl + "/uploads/audio/galerie.wav", Title = "Zweite" });
+            var node = new ValsaNor.ContentNode { Uuid = "two-audios", Title = "Zwei" };
+            node.Components.Add(new ValsaNor.Component { Type = "audio", Attributes = audio });
+            var realm = ValsaNor.Manager.GetRealm("de");
+            realm.Write(() => realm.Add(node));
+            Open(typeof(ContentActivity), "ContentNodeUUID", "two-audios");
+            Assert.Contains("Erste\n[x] \n", host.Run("tap PlayButton"));
+            Assert.Equal(GlobalSettings.BrateVelUrl + "/uploads/audio/galerie.wav", player.MediaQueue.Single().Url);
+            Assert.False(galerieButton.Checked);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -32,6 +33,9 @@ namespace BrateVel.Droid
 		TextView position;
 		TextView duration;
 		IPlaybackController PlaybackController;
+		EventHandler<MediaFinishedEventArgs> mediaFinished;
+		EventHandler<PlayingChangedEventArgs> playingChanged;
+		EventHandler<StatusChangedEventArgs> statusChanged;
 
 		/// <summary>
 		/// A null autoplay leaves the default of false.
@@ -100,13 +104,19 @@ namespace BrateVel.Droid
 							button.Background = context.GetDrawable(Resource.Drawable.MP_Play_Big);
 
 						}
-						// Uses the shared player, so every AudioView controls whichever file is
-						// queued last.
+						// The player is shared: another row's queued file is stopped, and this
+						// row's file takes its place before playing.
+						if (MediaPlayer.MediaQueue.FirstOrDefault()?.Url != url)
+						{
+							MediaPlayer.PlaybackController.Stop();
+							MediaPlayer.MediaQueue.Clear();
+							MediaPlayer.MediaQueue.Add(mediaFile);
+						}
 						CrossMediaManager.Current.PlaybackController.PlayPause();
 					});
 				};
 
-				MediaPlayer.AudioPlayer.MediaFinished +=
+				MediaPlayer.AudioPlayer.MediaFinished += mediaFinished =
 				(object sender, MediaFinishedEventArgs e) =>
 				{
 					Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity.RunOnUiThread(() =>
@@ -134,7 +144,7 @@ namespace BrateVel.Droid
 																												  MediaPlayer.PlaybackController.SeekTo(args.Progress);
 																										  });
 
-				MediaPlayer.PlayingChanged +=
+				MediaPlayer.PlayingChanged += playingChanged =
 				(object sender, PlayingChangedEventArgs e) =>
 				{
 					Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity.RunOnUiThread(() =>
@@ -156,7 +166,7 @@ namespace BrateVel.Droid
 					});
 				};
 
-				MediaPlayer.StatusChanged +=
+				MediaPlayer.StatusChanged += statusChanged =
 				(object sender, StatusChangedEventArgs e) =>
 				{
 					Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity.RunOnUiThread(() =>
@@ -192,6 +202,16 @@ namespace BrateVel.Droid
 				};
 			}
 
+		}
+
+		/// <summary>
+		/// Takes this row's handlers off the shared player; its screen calls this when destroyed.
+		/// </summary>
+		public void Release()
+		{
+			CrossMediaManager.Current.AudioPlayer.MediaFinished -= mediaFinished;
+			CrossMediaManager.Current.PlayingChanged -= playingChanged;
+			CrossMediaManager.Current.StatusChanged -= statusChanged;
 		}
 	}
 }

@@ -659,12 +659,13 @@ namespace BrateVel.Droid
         }
 
         //---------------------------------------------------------------------------------------
-        public static void GetAudio(string url, LinearLayout layout, Context context, string title, bool? autoplay = null)
+        public static AudioView GetAudio(string url, LinearLayout layout, Context context, string title, bool? autoplay = null)
         //---------------------------------------------------------------------------------------
         {
-            // The AudioView is not kept by this method. It is given the layout and context along
-            // with the url, title and optional autoplay.
+            // The AudioView is not kept by this method but returned, so its screen can release it.
+            // It is given the layout and context along with the url, title and optional autoplay.
             AudioView audioView = new AudioView(url, layout, context, title, autoplay);
+            return audioView;
         }
 
         //---------------------------------------------------------------------------------------

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Android.App;
 using Android.Content.PM;
@@ -16,6 +17,8 @@ namespace BrateVel.Droid
     public class ContentActivity : BaseActivity
     {
         LinearLayout layout;
+
+        readonly List<AudioView> audioViews = new List<AudioView>();
 
         protected override int LayoutResource => Resource.Layout.content;
 
@@ -72,10 +75,17 @@ namespace BrateVel.Droid
                         break;
                     case "audio":
                         foreach (var audio in attr.Audios)
-                            Components.GetAudio(audio.Url, layout, this, audio.Title, attr.Autoplay);
+                            audioViews.Add(Components.GetAudio(audio.Url, layout, this, audio.Title, attr.Autoplay));
                         break;
                 }
             }
+        }
+
+        protected override void OnDestroy()
+        {
+            foreach (var audioView in audioViews)
+                audioView.Release();
+            base.OnDestroy();
         }
     }
 }

@@ -83,17 +83,19 @@ namespace BrateVel
         /// </returns>
         public async Task<bool> GetAllProjectDataByName(string name)
         {
+            bool loaded = true;
             try
             {
                 var projectInfos = await this.GetProjectInfos(name);
                 // Projects are fetched one after another, each followed by its beacons. GetProject
-                // and GetBeacons swallow failures or return false, so this loop only aborts on
-                // exceptions they let through, such as a null projectInfos when GetProjectInfos
-                // failed.
+                // returns null and GetBeacons false when they fail; that makes the result false and
+                // the loop goes on, so it only aborts on exceptions they let through, such as a null
+                // projectInfos when GetProjectInfos failed.
                 foreach (var project in projectInfos.Projects)
                 {
                     var response = await this.GetProject(project.Id, project.UpdatedAt);
                     var b = await this.GetBeacons(project.Id);
+                    loaded &= response != null && b;
                 }
             }
             catch (Exception ex)
@@ -103,7 +105,7 @@ namespace BrateVel
                 return false;
             }
 
-            return true;
+            return loaded;
         }
 
         /// <summary>
@@ -120,8 +122,7 @@ namespace BrateVel
         /// </returns>
         public async Task<Project> GetProject(string name, int updatedAt)
         {
-            // On failure the caller receives this empty Project instead of null. The exception is
-            // discarded, so callers cannot tell a failed request from an empty project.
+            // On failure the caller receives null; the exception itself is discarded.
             Project result = new Project();
             try
             {
@@ -129,7 +130,7 @@ namespace BrateVel
                 request.AddUrlSegment("output", "json");
                 var response = await this.mtClient.Execute<Project>(request);
                 // response.Data may be null if the body did not deserialize; the Realm write that
-                // follows would then throw and fall into the empty catch.
+                // follows would then throw and fall into the catch.
                 result = response.Data;
                 // Realm only allows Add inside a write transaction, hence the Write wrapper.
                 this.realm.Write(
@@ -140,6 +141,7 @@ namespace BrateVel
             }
             catch (Exception ex)
             {
+                result = null;
             }
 
             return result;

@@ -57,6 +57,9 @@ namespace BrateVel.Tests.Api
             Assert.Equal("Gallery", poi.ContentNodes.Select(n => n.ContentNode).Single(n => n.Uuid == Gallery).Title);
             Assert.Equal(Gallery, realm.All<Beacon>().Single(b => b.Major == 1 && b.Minor == 2).ContentNode.Uuid);
             Assert.Empty(Manager.GetRealm("de").All<Project>());
+
+            // A project that is stored already cannot be added again.
+            Assert.False(await new ApiController().GetAllProjectDataByName("bratevel"));
         }
 
         [Fact]
